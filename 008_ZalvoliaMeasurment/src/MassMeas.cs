@@ -35,7 +35,7 @@ namespace Zalvolia.Measurment
             this.m_TareCalib = new Mass(taraCalib, unitCalib);
             this.fFlags = MeasFlags.Correct;
         }
-        private MassMeas(byte fraction,
+        public MassMeas(byte fraction,
             float nettoCalib, float taraCalib, float nettoCurrent,
             MassUnit unitCalib, MassUnit unitCurrent)
         {

@@ -15,6 +15,7 @@ namespace Zalvolia.Measurment
         Kwintal = 7,
         Karat = 8,
         Gran = 9,
-        Custom = 10
+        Custom = 10,
+        Tone = 11
 	}
 }

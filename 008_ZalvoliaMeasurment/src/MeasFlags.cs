@@ -21,6 +21,15 @@ namespace Zalvolia.Measurment
         Zero = 0x400,
         ErrZeroing = 0x800,
         ErrTaroing = 0x1000,
-        ErrTime = 0x2000
+        ErrTime = 0x2000,
+        Rng1 = 0x4000,
+        RngBetween1_2 = 0x8000,
+        ErrEvtConv = 0x10000,
+        ErrNotCalibrated = 0x20000,
+        ErrUnderloaded = 0x40000,
+        Overload = 0x80000,
+        ToleranceLimit = 0x100000,
+        Ready = 0x200000,
+        MasterReset = 0x400000
     }
 }

@@ -23,11 +23,11 @@ namespace MwManager.Utils {
                 case 0: return Zalvolia.Measurment.MassUnitId.Gram;
                 case 1: return Zalvolia.Measurment.MassUnitId.Kilogram;
                 case 2: return Zalvolia.Measurment.MassUnitId.Funt;
-                case 3: return Zalvolia.Measurment.MassUnitId.Tonna;
+                case 3: return Zalvolia.Measurment.MassUnitId.Tona;
                 case 4: return Zalvolia.Measurment.MassUnitId.Tone;
-                case 5: return Zalvolia.Measurment.MassUnitId.Ounce;
+                case 5: return Zalvolia.Measurment.MassUnitId.Uncja;
             }
-            return Zalvolia.Measurment.MassUnitId.None;
+            return Zalvolia.Measurment.MassUnitId.Undefined;
         }
         /// <summary>
         /// Takes 8 hex characters at _Offset, with the first pair as the lowest byte: "0000803F"

@@ -44,8 +44,8 @@ namespace MwManager.Weight
             currentValue = 0;
             netto = 0;
             tare = 0;
-            currentUnit = MassUnitId.None;
-            calibUnit = MassUnitId.None;
+            currentUnit = MassUnitId.Undefined;
+            calibUnit = MassUnitId.Undefined;
             Offline = true;
             MultiADC = false;
             MassADC1 = String.Empty;
@@ -67,32 +67,32 @@ namespace MwManager.Weight
             switch (state)
             {
                 case WState.WG_NULL:
-                    set = MeasFlags.UnderWeight;
+                    set = MeasFlags.Null;
                     break;
                 case WState.WG_FULL:
-                    set = MeasFlags.OverWeight;
+                    set = MeasFlags.Full;
                     break;
                 case WState.WG_OK:
                     // WG_OK clears everything, including the starting bit.
                     set = 0;
                     break;
                 case WState.WG_TAROWANIE:
-                    set = MeasFlags.Taring;
+                    set = MeasFlags.Taroing;
                     break;
                 case WState.WG_ZEROWANIE:
                     set = MeasFlags.Zeroing;
                     break;
                 case WState.WG_ZEROWANIE_POCZATKOWE_LH:
-                    set = MeasFlags.LHZero;
+                    set = MeasFlags.LH;
                     break;
                 case WState.WG_ERR_TAROWANIA:
-                    set = MeasFlags.ErrTaring;
+                    set = MeasFlags.ErrTaroing;
                     break;
                 case WState.WG_ERR_ZEROWANIA:
-                    set = MeasFlags.ErrZero;
+                    set = MeasFlags.ErrZeroing;
                     break;
                 case WState.WG_ERR_CZAS_OPERACJI:
-                    set = MeasFlags.ErrTimeout;
+                    set = MeasFlags.ErrTime;
                     break;
             }
             // Only these four booleans feed the flags; zakres1 and ChannelIsPresent are not

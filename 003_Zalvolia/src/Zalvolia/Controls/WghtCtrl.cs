@@ -78,10 +78,10 @@ namespace Zalvolia.Controls
 				if ((flg & MeasFlags.RngBetween1_2) == MeasFlags.RngBetween1_2)
 					return 0;
 
-				if ((flg & MeasFlags.Rng2) == MeasFlags.Rng2)
+				if ((flg & MeasFlags.Range2) == MeasFlags.Range2)
 					return 2;
 
-				if ((flg & MeasFlags.Rng3) == MeasFlags.Rng3)
+				if ((flg & MeasFlags.Range3) == MeasFlags.Range3)
 					return 3;
 
 				return 1;

@@ -63,7 +63,10 @@ namespace Zalvolia.Controls.Weights
 			Netto,
 			Brutto,
 			Tare,
-			NettoCurrent
+			NettoCurrent,
+			// The main display and the platform tiles show the net mass, sized by ValuePatern.
+			Basic = Netto,
+			Pattern = Netto
 		}
 
 		#region FIELDS

@@ -437,7 +437,7 @@ namespace MwManager.GUI.Controls.MwControls
             this.wghtCtrl4.TabIndex = 3;
             this.wghtCtrl4.UseInvariantFormat = false;
             this.wghtCtrl4.ValueColor = System.Drawing.Color.Black;
-            this.wghtCtrl4.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Net;
+            this.wghtCtrl4.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Netto;
             this.wghtCtrl4.ValuePatern = "-0000,000";
             this.wghtCtrl4.Paint += new System.Windows.Forms.PaintEventHandler(this.wghtCtrl4_Paint);
             // 
@@ -453,7 +453,7 @@ namespace MwManager.GUI.Controls.MwControls
             this.wghtCtrl3.TabIndex = 2;
             this.wghtCtrl3.UseInvariantFormat = false;
             this.wghtCtrl3.ValueColor = System.Drawing.Color.Black;
-            this.wghtCtrl3.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Net;
+            this.wghtCtrl3.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Netto;
             this.wghtCtrl3.ValuePatern = "-0000,000";
             this.wghtCtrl3.Paint += new System.Windows.Forms.PaintEventHandler(this.wghtCtrl3_Paint);
             // 
@@ -469,7 +469,7 @@ namespace MwManager.GUI.Controls.MwControls
             this.wghtCtrl2.TabIndex = 1;
             this.wghtCtrl2.UseInvariantFormat = false;
             this.wghtCtrl2.ValueColor = System.Drawing.Color.Black;
-            this.wghtCtrl2.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Net;
+            this.wghtCtrl2.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Netto;
             this.wghtCtrl2.ValuePatern = "-0000,000";
             this.wghtCtrl2.Paint += new System.Windows.Forms.PaintEventHandler(this.wghtCtrl2_Paint);
             // 
@@ -485,7 +485,7 @@ namespace MwManager.GUI.Controls.MwControls
             this.wghtCtrl1.TabIndex = 0;
             this.wghtCtrl1.UseInvariantFormat = false;
             this.wghtCtrl1.ValueColor = System.Drawing.Color.Black;
-            this.wghtCtrl1.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Net;
+            this.wghtCtrl1.ValueDisplayKind = Zalvolia.Controls.Weights.BaseValueBaseWD.ValueKind.Netto;
             this.wghtCtrl1.ValuePatern = "-0000,000";
             this.wghtCtrl1.Paint += new System.Windows.Forms.PaintEventHandler(this.wghtCtrl1_Paint);
             // 

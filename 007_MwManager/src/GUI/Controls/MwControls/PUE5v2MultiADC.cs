@@ -438,7 +438,7 @@ namespace MwManager.GUI.Controls.MwControls
             wc.Meas = new Zalvolia.Measurment.MassMeas(1, 0f, 0f, 0f,
                                                         new Zalvolia.Measurment.MassUnit(1000, "kg", "Kilogram"),
                                                         new Zalvolia.Measurment.MassUnit(1000, "kg", "Kilogram"),
-                                                        Zalvolia.Measurment.MeasFlags.Ready | Zalvolia.Measurment.MeasFlags.Stability);
+                                                        Zalvolia.Measurment.MeasFlags.Ready | Zalvolia.Measurment.MeasFlags.Stable);
             wc.PlatformId = 0;
             wc.BackColor = BackColor;
         }
