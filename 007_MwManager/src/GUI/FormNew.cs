@@ -27,10 +27,6 @@ using MwManager.GUI.Controls.MwControls;
 using MwManager.GUI.Controls;
 using DevExpress.XtraEditors;
 using MwManager.GUI.Controls.AppControls;
-using SkinProject1;
-using SkinProject2;
-using SkinProject3;
-using SkinProject4;
 
 namespace MwManager.GUI
 {

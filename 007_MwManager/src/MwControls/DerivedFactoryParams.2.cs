@@ -8,7 +8,6 @@ using MwManager.Forms;
 using MwManager.GUI;
 using MwManager.GUI.Controls.MwControls;
 using MwManager.Manage;
-using MwManager.Puw;
 using MwManager.Utils;
 using MwManager.Weight;
 using Timer = System.Windows.Forms.Timer;

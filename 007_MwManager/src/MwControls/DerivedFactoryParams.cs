@@ -8,11 +8,6 @@ using MwManager.GUI.Controls.AppControls;
 using MwManager.Device;
 using MwManager.Utils;
 using DevExpress.Utils;
-using Communication;
-using MwManager.HelpClasses.Messages.Requests;
-using MwManager.HelpClasses.Messages.Replies;
-using DSMW01;
-using MwManager.GUI.Component.Calibration;
 
 namespace MwManager.MwControls
 {
@@ -498,9 +493,9 @@ namespace MwManager.MwControls
 			// the linearity data shown.
 			if (aa != ConnectionModes.OFFLINE)
 			{
-				ReadFromStructureOnControl();
+				ReadFromStructureOnControl(true, false);
 				ReadLinFromDevice();
-				ReadLin();
+				ReadLin(true, false);
 				// A-OUT Lin
 				xtraLinAOut.PageVisible = false;
 				// wersja 4.00 nie obsługuje odczytu/wpisywania wspołczynnika korekcji pomiaru i masy początkowej
@@ -571,7 +566,7 @@ namespace MwManager.MwControls
 			if ((aa == ConnectionModes.ONLINE) && !Lock)
 			{
 				ReadLinFromDevice();
-				ReadLin();
+				ReadLin(true, false);
 			}
 
 			if ((aa == ConnectionModes.OFFLINE))

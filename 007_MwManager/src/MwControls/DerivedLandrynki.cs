@@ -5,17 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 using MwManager.Device;
 using MwManager.GUI.Controls.AppControls;
-using MwManager.GUI.Controls.MW01;
 using MwManager.GUI.Controls.MwControls;
 using MwManager.Manage;
-using MwManager.Manage.LanguageMing;
 using MwManager.Parameters;
 using MwManager.Utils;
 using MwManager.GUI.Controls.AppControls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Globalization;
 
 namespace MwManager.MwControls

@@ -9,23 +9,11 @@ using System.Drawing.Imaging;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using Point = System.Drawing.Point;
 using MwManager.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Globalization;
 using System.Timers;
-using DevExpress.XtraPrinting;
-using MwManager.ApplicationRepository;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Controls;
 
 namespace MwManager.MwControls

@@ -2,10 +2,8 @@ namespace MwManager.MwControls
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraTab;
     using MwManager;
-    using MwManager.Communication;
     using MwManager.Forms;
     using MwManager.GUI.Controls.MwControls;
     using MwManager.Manage;

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using MwManager.Parameters;
-using MwManager.Protocol;
 using MwManager.Manage;
 using MwManager.Utils;
 using MwManager.GUI.Controls.MwControls;
-using MwManager.MwControls.Utils;
 
 namespace MwManager.MwControls
 {

@@ -1,21 +1,14 @@
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using CnrlsWD;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
-using MwManager.Communication;
-using MwManager.Communication.Commands;
 using MwManager.GUI.Controls.MwControls;
-using MwManager.Language;
-using MwManager.ModelData;
-using MwManager.Packages;
 using MwManager.Parameters;
 using MwManager.Properties;
 using MwManager.Utils;
 using DevExpress.XtraEditors;
-using MwManager.Packages.Responses;
 
 namespace MwManager.MwControls
 {

@@ -5,14 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using MwManager.Structures;
-using MwManager.Devices;
 using MwManager.Device;
 
 using MwManager.Utils;
 using MwManager.Manage;
 using MwManager.Forms;
-using MwManager.Checksum;
 using MwManager.GUI;
 
 namespace MwManager.MwControls

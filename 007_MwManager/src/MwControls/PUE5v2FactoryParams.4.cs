@@ -10,7 +10,6 @@ using MwManager.Enumeratory;
 using MwManager.Device;
 using MwManager.Forms;
 using MwManager.GUI;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using MwManager.GUI.Controls.MwControls;
 using AppControls = MwManager.GUI.Controls.AppControls;

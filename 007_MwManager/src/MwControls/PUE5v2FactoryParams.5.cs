@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using MwManager.GUI.Controls.MwControls;
 using MwManager.Parameters;
 using DevExpress.Skins;
-using MwManager.GUI.Controls.DevLayout;
-using DevExpress.XtraSplashScreen;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using MwManager.GUI.Controls.AppControls;
-using MwManager.General;
 using MwManager.Utils;
 using DevExpress.XtraTab;
 using MwManager.Properties;
@@ -618,23 +615,6 @@ namespace MwManager.MwControls
                 }
                 convertersRefresh = false;
             }
-        }
-
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        protected override void Dispose( bool disposing )
-        {
-            // Designer components are disposed only on an explicit Dispose and not from a
-            // finalizer.
-            if( disposing )
-            {
-                if (components != null) 
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose( disposing );
         }
     }
 }

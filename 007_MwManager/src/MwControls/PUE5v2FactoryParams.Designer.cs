@@ -72,11 +72,11 @@ namespace MwManager.MwControls {
             this.gParametryFabyczne = new DevExpress.XtraEditors.GroupControl();
             this.xtraTab = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPageKalib = new DevExpress.XtraTab.XtraTabPage();
-            this.cmbLegalizowana = new MwManager.CustomConfigurationLookUpEdit();
-            this.cmbDzialkaWagi = new MwManager.CustomConfigurationLookUpEdit();
-            this.cmbDzialka2Wagi = new MwManager.CustomConfigurationLookUpEdit();
-            this.cmbDzialka3Wagi = new MwManager.CustomConfigurationLookUpEdit();
-            this.cmbJednostkaKalibracyjna = new MwManager.CustomConfigurationLookUpEdit();
+            this.cmbLegalizowana = new MwManager.MwControls.CustomConfigurationLookUpEdit();
+            this.cmbDzialkaWagi = new MwManager.MwControls.CustomConfigurationLookUpEdit();
+            this.cmbDzialka2Wagi = new MwManager.MwControls.CustomConfigurationLookUpEdit();
+            this.cmbDzialka3Wagi = new MwManager.MwControls.CustomConfigurationLookUpEdit();
+            this.cmbJednostkaKalibracyjna = new MwManager.MwControls.CustomConfigurationLookUpEdit();
             this.btnWyznaczWspKalGlob = new DevExpress.XtraEditors.SimpleButton();
             this.btnWyznaczWspKalPunkt = new DevExpress.XtraEditors.SimpleButton();
             this.btnWyznaczMaseStart = new DevExpress.XtraEditors.SimpleButton();
@@ -128,13 +128,13 @@ namespace MwManager.MwControls {
             this.lblProg = new System.Windows.Forms.Label();
             this.lblOdchylka = new System.Windows.Forms.Label();
             this.xtraTabPageWazenia = new DevExpress.XtraTab.XtraTabPage();
-            this.cmbZakresAutozera = new MwManager.CustomConfigurationLookUpEdit();
-            this.cmbZakresStabilnosci = new MwManager.CustomConfigurationLookUpEdit();
-            this.cmbCzasStabilnosci = new MwManager.CustomConfigurationLookUpEdit();
-            this.cmbRan = new MwManager.CustomConfigurationLookUpEdit();
+            this.cmbZakresAutozera = new MwManager.MwControls.CustomConfigurationLookUpEdit();
+            this.cmbZakresStabilnosci = new MwManager.MwControls.CustomConfigurationLookUpEdit();
+            this.cmbCzasStabilnosci = new MwManager.MwControls.CustomConfigurationLookUpEdit();
+            this.cmbRan = new MwManager.MwControls.CustomConfigurationLookUpEdit();
             this.lbRan = new System.Windows.Forms.Label();
             this.xtraTabPageFabric = new DevExpress.XtraTab.XtraTabPage();
-            this.cmbModule = new MwManager.CustomConfigurationLookUpEdit();
+            this.cmbModule = new MwManager.MwControls.CustomConfigurationLookUpEdit();
             this.lAddModule = new System.Windows.Forms.Label();
             this.cbGetDzialki2 = new DevExpress.XtraEditors.CheckButton();
             this.lblDzialki = new System.Windows.Forms.Label();
@@ -187,7 +187,7 @@ namespace MwManager.MwControls {
             this.lblPrzet2 = new System.Windows.Forms.Label();
             this.lblPrzet1 = new System.Windows.Forms.Label();
             this.lUzyjPrzetwornikow = new System.Windows.Forms.Label();
-            this.cmbPredkoscPrzetwornika = new MwManager.CustomConfigurationLookUpEdit();
+            this.cmbPredkoscPrzetwornika = new MwManager.MwControls.CustomConfigurationLookUpEdit();
             this.lPredkoscPrzetwornika = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.txtZakresWagi.Properties)).BeginInit();
@@ -2597,15 +2597,15 @@ namespace MwManager.MwControls {
 
         #endregion
 
-        private MwManager.CustomConfigurationLookUpEdit cmbLegalizowana;
-        private MwManager.CustomConfigurationLookUpEdit cmbDzialkaWagi;
-        private MwManager.CustomConfigurationLookUpEdit cmbDzialka2Wagi;
-        private MwManager.CustomConfigurationLookUpEdit cmbDzialka3Wagi;
-        private MwManager.CustomConfigurationLookUpEdit cmbJednostkaKalibracyjna;
-        private MwManager.CustomConfigurationLookUpEdit cmbZakresAutozera;
-        private MwManager.CustomConfigurationLookUpEdit cmbZakresStabilnosci;
-        private MwManager.CustomConfigurationLookUpEdit cmbCzasStabilnosci;
-        private MwManager.CustomConfigurationLookUpEdit cmbRan;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbLegalizowana;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbDzialkaWagi;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbDzialka2Wagi;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbDzialka3Wagi;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbJednostkaKalibracyjna;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbZakresAutozera;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbZakresStabilnosci;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbCzasStabilnosci;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbRan;
         private DevExpress.XtraEditors.TextEdit txtZakresWagi;
         private DevExpress.XtraEditors.TextEdit txtProgZakresu2;
         private DevExpress.XtraEditors.TextEdit txtProgZakresu3;
@@ -2756,9 +2756,9 @@ namespace MwManager.MwControls {
         private System.Windows.Forms.Label lblPrzet2;
         private System.Windows.Forms.Label lblPrzet1;
         private System.Windows.Forms.Label lUzyjPrzetwornikow;
-        private MwManager.CustomConfigurationLookUpEdit cmbPredkoscPrzetwornika;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbPredkoscPrzetwornika;
         private System.Windows.Forms.Label lPredkoscPrzetwornika;
-        private MwManager.CustomConfigurationLookUpEdit cmbModule;
+        private MwManager.MwControls.CustomConfigurationLookUpEdit cmbModule;
         private System.Windows.Forms.Label lAddModule;
         private System.Windows.Forms.Label label19;
     }

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using MwManager.Parameters;
-using MwManager.Datasets;
 using DevExpress.XtraEditors;
 using MwManager.GUI;
 using MwManager.GUI.Controls.MwControls;
-using MwManager.DexEditors;
-using MwManager.Translator;
 using MwManager.Device;
 using System.Globalization;
 

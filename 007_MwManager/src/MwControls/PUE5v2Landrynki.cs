@@ -6,7 +6,6 @@ using MwManager.GUI;
 using MwManager.GUI.Controls.AppControls;
 using MwManager.GUI.Controls.MwControls;
 using MwManager.Manage;
-using MwManager.MwControls.AppControls;
 using MwManager.Parameters;
 using MwManager.Utils;
 using System;

@@ -4,10 +4,8 @@ using MwManager.GUI;
 using MwManager.Interface;
 using MwManager.Parameters;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using MwManager.Utils;
-using MwManager.Utils.IO;
 
 namespace MwManager.Parameters
 {

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
  
 using DevExpress.Utils; 
 using DevExpress.XtraEditors; 
-using DevExpress.XtraEditors.DXErrorProvider; 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using MwManager.Manage;

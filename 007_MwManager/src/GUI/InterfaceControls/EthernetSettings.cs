@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Resources;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.Data;
 using MwManager.Parameters;
 using MwManager.Utils;
 using MwManager.Manage;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using MwManager.Device.Comunication;
 using DevExpress.XtraEditors;
 using DevExpress.Skins;
-using DevExpress.Skins.Info;
 using DevExpress.Utils;
 using System.Diagnostics;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using MwManager.Forms;
 using MwManager.Manage;
-using MwManager.UCom;
 using MwManager.Device;
 using MwManager.Utils;
 
@@ -11,13 +10,6 @@ using MwManager.Device;
 using MwManager.MwControls;
 
 using MwManager.Interface;
-using MwManager.Tools;
-using SkinProject1;
-using SkinProject2;
-using SkinProject3;
-using SkinProject4;
-using Cnrls;
-using CnrlsWD;
 
 
 namespace MwManager.GUI.Controls.MwControls
@@ -38,6 +30,14 @@ namespace MwManager.GUI.Controls.MwControls
 
         protected bool UpdateInProgress = false;
         protected IDevice Device = null;
+
+        // Other names under which the panels use Device, Communication and ConnectionMode.
+        protected IDevice z { get { return Device; } }
+        protected IDevice device { get { return Device; } }
+        protected BaseMwCommunication y { get { return Communication; } }
+        protected BaseMwCommunication communication { get { return Communication; } }
+        protected ConnectionModes aa { get { return ConnectionMode; } }
+        protected ConnectionModes mode { get { return ConnectionMode; } }
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panelButtons;

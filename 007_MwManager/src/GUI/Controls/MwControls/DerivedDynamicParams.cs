@@ -20,6 +20,9 @@ namespace MwManager.GUI.Controls.MwControls
         private DynamicMassDisplay dynamicMassDisplay;
         private bool communicationLost;
         protected MW01DeviceParameters parameters;
+        // Here the names are swapped: device is the communication object and communication the device.
+        private new BaseMwCommunication device { get { return Communication; } }
+        private new IDevice communication { get { return Device; } }
 
         public event EventHandler<NewCalibrationStatsEventArgs> NewCalibrationChartData;
 

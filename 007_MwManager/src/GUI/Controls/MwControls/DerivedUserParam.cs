@@ -6,11 +6,9 @@ using System.ComponentModel;
 using DevExpress.XtraCharts;
 using MwManager.Properties;
 using MwManager.Manage;
-using MwManager.Module;
 
 using MwManager.Device;
 using MwManager.GUI.Controls.AppControls;
-using MwManager.Module.LangFileParsing;
 using MwManager.Utils;
 using MwManager.Forms;
 using MwManager.Parameters;

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Xml.Serialization;
 
-using Untsb;
 
-using MwManager.GUI.Controls.Gauges;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -11,7 +11,6 @@ using Zalvolia.Controls.Weights;
 using Zalvolia.Measurment;
 using MwManager.Weight;
 using Zalvolia.Controls;
-using Cnrls;
 
 #endregion
 
