@@ -129,7 +129,7 @@ namespace MwManager
         public int HardVer { get; private set; }
         public float BootVer { get; private set; }
         public float FileVersion { get; set; } = 1.0f;
-        public bool IsParamsSaved { get; set; } = true;
+        public virtual bool IsParamsSaved { get; set; } = true;
         public ConnectionModes ConnectionMode { get; private set; }
         public bool AskRegular { get; set; } = true;
         public bool AskForDzialki { get; set; }
@@ -325,6 +325,16 @@ namespace MwManager
         {
             if (massTimer != null)
                 massTimer.Stop();
+        }
+
+        /// <summary>
+        /// Raises BootOk when completed, otherwise BootOn (for the MW01 bootloader page).
+        /// </summary>
+        protected void OnBoot(bool completed)
+        {
+            EventHandler handler = completed ? BootOk : BootOn;
+            if (handler != null)
+                handler(this, EventArgs.Empty);
         }
 
         public void DoDisconnect()

@@ -412,7 +412,11 @@ namespace DeviceStandIn
 			int size = IsMw04 ? 501 : IsMwmh ? 221 : 234;   // bytes the Parameters classes read
 			if (ram.Length < size) return "1";
 			for (int c = 0; c < (IsMw04 ? 4 : 1); c++)
-				if (Float(ram, CalWeightOffset(c)) <= 0 || Byte(ram, DivisionOffset(c)) > 14) return "2";
+			{
+				// codes as in the program's ListCollection.lBledyParametrow: 3 division, 16 calibration weight
+				if (Byte(ram, DivisionOffset(c)) > 14) return "3";
+				if (Float(ram, CalWeightOffset(c)) <= 0) return "16";
+			}
 			return "0";
 		}
 

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 
 using MwManager.GUI.Controls.AppControls;
 
-using Cnrls;
 
 namespace MwManager.GUI
 {

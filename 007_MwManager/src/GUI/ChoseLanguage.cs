@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using Cnrls;
 
 using MwManager.GUI.Controls.AppControls;
 

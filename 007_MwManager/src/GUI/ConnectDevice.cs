@@ -14,7 +14,6 @@ using MwManager.GUI.Controls;
 using MwManager.GUI.Controls.AppControls;
 
 using DevExpress.XtraEditors;
-using UntSB25;
 
 namespace MwManager.GUI
 {

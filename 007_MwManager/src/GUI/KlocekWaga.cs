@@ -9,7 +9,6 @@ using MwManager.Utils;
 using MwManager.Weight;
 using DevExpress.XtraEditors;
 using MwManager.Parameters;
-using MwManager.Configuration;
 using MwManager.Device;
 using AppControls = MwManager.GUI.Controls.AppControls;
 

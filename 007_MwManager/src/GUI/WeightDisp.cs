@@ -10,7 +10,6 @@ using DevExpress.Skins;
 using MwManager.GUI.Controls.AppControls;
 using DevExpress.Utils;
 using MwManager.GUI.Controls;
-using MwManager.MwControls.SystemParams;
 
 
 

@@ -44,7 +44,7 @@ namespace MwManager.Manage
 
         public static string LangDirectory
         {
-            get { return Path.Combine(Application.StartupPath, "Lang"); }
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lang"); }
         }
 
         /// <summary>

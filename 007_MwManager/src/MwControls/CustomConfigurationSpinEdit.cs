@@ -24,13 +24,13 @@ namespace MwManager.MwControls
             // The buttons never take focus, so a press leaves focus in the edit box.
             touchButtonLeft.AllowFocus = false;
             touchButtonLeft.Click += touchButtonLeft_Click;
-            touchButtonLeft.Image = Properties.Resources.LEFT;
+            touchButtonLeft.Image = global::MwManager.Properties.Resources.LEFT;
             touchButtonLeft.ImageLocation = ImageLocation.MiddleCenter;
             touchButtonLeft.Visible = false;
 
             touchButtonRight.AllowFocus = false;
             touchButtonRight.Click += touchButtonRight_Click;
-            touchButtonRight.Image = Properties.Resources.RIGHT;
+            touchButtonRight.Image = global::MwManager.Properties.Resources.RIGHT;
             touchButtonRight.ImageLocation = ImageLocation.MiddleCenter;
             touchButtonRight.Visible = false;
 

@@ -185,7 +185,7 @@ namespace MwManager.MwControls
         this.UpdateInProgress = true;
       // The single | makes all three ReadSingle calls run, so every editor is refreshed. The
       // leading flag is always false.
-      if (flag | this.ReadSingle(MakeRed, (object) this.parameters.Params.prog_lo, this.txtProglo) | this.ReadSingle(MakeRed, (object) this.parameters.Params.prog_1, this.txtProg1) | this.ReadSingle(MakeRed, (object) this.parameters.Params.prog_2, this.txtProg2))
+      if (flag | this.ReadSingle(MakeRed, this.parameters.Params.prog_lo, this.txtProglo) | this.ReadSingle(MakeRed, this.parameters.Params.prog_1, this.txtProg1) | this.ReadSingle(MakeRed, this.parameters.Params.prog_2, this.txtProg2))
         this.z.IsParamsSaved = false;
       this.UpdateInProgress = false;
     }

@@ -10,6 +10,7 @@ using MwManager.Utils;
 using MwManager.GUI.Controls.MwControls;
 using MwManager.GUI.Controls;
 using MwManager.GUI;
+using AppControls = MwManager.GUI.Controls.AppControls;
 
 namespace MwManager.MwControls
 {
@@ -21,6 +22,8 @@ namespace MwManager.MwControls
         protected PUE5v2DeviceParameters parameters = null;
 
         private Boolean newState = false;
+        private IDevice paramsOutContainer { get { return Device; } }
+        private BaseMwCommunication communication { get { return Communication; } }
 
         /// <summary>
         /// Lokalna zmienna statyczna potrzena do wyświetlania klawiatury numerycznej w kontrolkach edycji tekstu po kliknięciu

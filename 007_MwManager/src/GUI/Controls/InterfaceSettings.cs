@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MwManager.GUI.Controls.AppControls;
-using MwManager.GUI.Interfaces;
 using MwManager.Parameters;
 using MwManager.Utils;
 using MwManager.Manage;

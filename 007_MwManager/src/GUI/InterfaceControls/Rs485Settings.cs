@@ -6,7 +6,6 @@ namespace MwManager.GUI.InterfaceControls
     using MwManager.Manage;
     using MwManager.MwControls;
     using MwManager.Parameters;
-    using MwManager.Quality;
     using MwManager.Utils;
     using DevExpress.XtraEditors;
     using System;

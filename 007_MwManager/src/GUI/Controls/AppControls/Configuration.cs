@@ -4,7 +4,6 @@ using MwManager.Utils;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MwManager.Device.Comunication;
 using DevExpress.XtraEditors;
 using DevExpress.Skins;
 using DevExpress.Utils;

@@ -33,9 +33,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         // Other names under which the panels use Device, Communication and ConnectionMode.
         protected IDevice z { get { return Device; } }
-        protected IDevice device { get { return Device; } }
         protected BaseMwCommunication y { get { return Communication; } }
-        protected BaseMwCommunication communication { get { return Communication; } }
         protected ConnectionModes aa { get { return ConnectionMode; } }
         protected ConnectionModes mode { get { return ConnectionMode; } }
 

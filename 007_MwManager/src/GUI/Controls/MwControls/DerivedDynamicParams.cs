@@ -21,8 +21,8 @@ namespace MwManager.GUI.Controls.MwControls
         private bool communicationLost;
         protected MW01DeviceParameters parameters;
         // Here the names are swapped: device is the communication object and communication the device.
-        private new BaseMwCommunication device { get { return Communication; } }
-        private new IDevice communication { get { return Device; } }
+        private BaseMwCommunication device { get { return Communication; } }
+        private IDevice communication { get { return Device; } }
 
         public event EventHandler<NewCalibrationStatsEventArgs> NewCalibrationChartData;
 

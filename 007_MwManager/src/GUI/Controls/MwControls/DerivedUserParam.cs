@@ -20,6 +20,8 @@ namespace MwManager.GUI.Controls.MwControls
     {
         private GroupControl gParamUzyt;
         protected MW01DeviceParameters parameters;
+        private IDevice device { get { return Device; } }
+        private BaseMwCommunication communication { get { return Communication; } }
         DevExpress.XtraEditors.SimpleButton sbChangeUnit;
         private Label label1;
         DevExpress.XtraEditors.LookUpEdit cmbAutozerowanie;

@@ -77,6 +77,7 @@ namespace MwManager.GUI.Controls.MwControls
         // deklarované parametry
         protected PUE5v2DeviceParameters parameters;
         private int actChIdx = 0;
+        private ConnectionModes Mode { get { return ConnectionMode; } }
         private IWeight weight1;
         private IWeight weight2;
         private IWeight weight3;

@@ -812,7 +812,7 @@ namespace MwManager.GUI.Controls.MwControls
                                                    txt.Properties.AutoHeight = false;
                                                    txt.Height = sp;
                                                    // Start mass can be edited only in factory mode.
-                                                   if (!Device.PUE5v2_Device.ActiveFactory)
+                                                   if (!MwManager.Device.PUE5v2_Device.ActiveFactory)
                                                    {
                                                        txt.Enabled = false;
                                                        txt.Properties.AppearanceDisabled.BackColor = Color.FromArgb(255, 235, 231, 220);
@@ -1195,7 +1195,7 @@ namespace MwManager.GUI.Controls.MwControls
 
                         if (txt.Name == "txtWspKorekcji")
                         {
-                            if (!Device.PUE5v2_Device.ActiveFactory)
+                            if (!MwManager.Device.PUE5v2_Device.ActiveFactory)
                             {
                                 txt.Enabled = false;
                                 txt.Properties.AppearanceDisabled.BackColor = Color.FromArgb(255, 235, 231, 220);
@@ -1208,7 +1208,7 @@ namespace MwManager.GUI.Controls.MwControls
                         else
                             if (txt.Name == "txtMasaStartowa")
                             {
-                                if (!Device.PUE5v2_Device.ActiveFactory)
+                                if (!MwManager.Device.PUE5v2_Device.ActiveFactory)
                                 {
                                     txt.Enabled = false;
                                     txt.Properties.AppearanceDisabled.BackColor = Color.FromArgb(255, 235, 231, 220);
@@ -1230,7 +1230,7 @@ namespace MwManager.GUI.Controls.MwControls
                     {
                         TextEdit txt = cn as TextEdit;
 
-                        if (!Device.PUE5v2_Device.ActiveFactory)
+                        if (!MwManager.Device.PUE5v2_Device.ActiveFactory)
                         {
                             txt.Enabled = false;
                             txt.Properties.AppearanceDisabled.BackColor = Color.FromArgb(255, 235, 231, 220);

@@ -24,6 +24,7 @@ namespace MwManager.GUI.Controls.MwControls
         public static LookUpEdit test;
         public static string windowName = string.Empty;
         private int actChIdx;
+        private MwManager.Device.IDevice device { get { return Device; } }
 
         public static event PaintEventHandler WyswietlDotykInterface;
         private string[] boolTab = { "No", "Yes" };
@@ -254,7 +255,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         protected override bool SaveToRamOverride()
         {
-            return device.SaveParams(parameters.Params);
+            return Communication.SaveParams(parameters.Params);
         }
 
         //------------------------------------------------------------------------------
@@ -438,11 +439,11 @@ namespace MwManager.GUI.Controls.MwControls
             if (MessBoxDlg.Show (LangMng.GetValue("WyznaczanieMasyStartcd"), LangMng.GetValue("WyznaczanieMasyStart"), MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
                 string resultMess = string.Empty;
-                if (device.WyznaczMaseStartowaUser(ref resultMess))
+                if (Communication.WyznaczMaseStartowaUser(ref resultMess))
                 {
                     if (resultMess == LangMng.GetValue("ProcesWyznaczaniaMasyStartowej"))
                     {
-                        device.ReadParams(parameters.Params);
+                        Communication.ReadParams(parameters.Params);
                         this.UpdateInProgress = true;
                         device.RefreshParams(ParamGroup.MULTIADC, true, true);
                         device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
@@ -476,12 +477,12 @@ namespace MwManager.GUI.Controls.MwControls
             if (MessBoxDlg.Show(LangMng.GetValue("WyznaczanieMasyStartcd"), LangMng.GetValue("WyznaczanieMasyStart"), MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
                 string resultMess = string.Empty;
-                if (device.WyznaczMaseStartowaUser(ref resultMess))
+                if (Communication.WyznaczMaseStartowaUser(ref resultMess))
                 {
                     if (resultMess == LangMng.GetValue("ProcesWyznaczaniaMasyStartowej"))
                     {
 
-                        device.ReadParams(parameters.Params);
+                        Communication.ReadParams(parameters.Params);
                         this.UpdateInProgress = true;
                         device.RefreshParams(ParamGroup.MULTIADC, true, true);
                         device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
@@ -515,7 +516,7 @@ namespace MwManager.GUI.Controls.MwControls
             int adcUsed = parameters.Params.ChnParams[this.actChIdx].adc_used;
             int adcUsedTemp = 0x01;
             WyznaczMaseStart();
-            bool weightRead = device.OdczytajOdwaznikKalibracyjny(ref resultMess);
+            bool weightRead = Communication.OdczytajOdwaznikKalibracyjny(ref resultMess);
             MwManager.Device.PUE5v2_Device dev = (MwManager.Device.PUE5v2_Device)device;
             if (weightRead)
             {
@@ -544,11 +545,11 @@ namespace MwManager.GUI.Controls.MwControls
                         // for example "1\t2" for the third ADC. Otherwise the command is just "1".
                         if (dev.MultiAdcMode)
                         {
-                            success = device.WyznaczWspKalUser(ref calibMess, ref multiVesselDetect, "1\t" + i.ToString());
+                            success = Communication.WyznaczWspKalUser(ref calibMess, ref multiVesselDetect, "1\t" + i.ToString());
                         }
                         else
                         {
-                            success = device.WyznaczWspKalUser(ref calibMess, ref multiVesselDetect, "1");
+                            success = Communication.WyznaczWspKalUser(ref calibMess, ref multiVesselDetect, "1");
                         }
 
                         // When the device reports more than one vessel, this ADC is skipped and
@@ -565,7 +566,7 @@ namespace MwManager.GUI.Controls.MwControls
                             // is.
                             if (calibMess == LangMng.GetValue("ProcesWyznaczaniaWK"))
                             {
-                                device.ReadParams(parameters.Params);
+                                Communication.ReadParams(parameters.Params);
                                 this.UpdateInProgress = true;
                                 device.RefreshParams(ParamGroup.MULTIADC, true, true);
                                 device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
@@ -597,7 +598,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         private void sbChangeUnit_Click(object sender, EventArgs e)
         {
-            device.ChangeUnit();
+            Communication.ChangeUnit();
         }
 
         /// <summary>
