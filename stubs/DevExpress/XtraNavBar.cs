@@ -159,9 +159,16 @@ namespace DevExpress.XtraNavBar
         public string ContentButtonHint { get; set; }
         public LinkSelectionModeType LinkSelectionMode { get; set; }
 
+        /// <summary>With OneInGroup a link is always selected: until one is chosen, the active group's SelectedLinkIndex.</summary>
         public NavBarItemLink SelectedLink
         {
-            get => selectedLink;
+            get
+            {
+                NavBarGroup g = ActiveGroup;
+                if (selectedLink == null && LinkSelectionMode == LinkSelectionModeType.OneInGroup && g != null && g.SelectedLinkIndex >= 0 && g.SelectedLinkIndex < g.ItemLinks.Count)
+                    return g.ItemLinks[g.SelectedLinkIndex];
+                return selectedLink;
+            }
             set { selectedLink = value; Invalidate(); }
         }
 

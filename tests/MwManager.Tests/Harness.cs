@@ -34,6 +34,8 @@ sealed class Harness : IDisposable
         Server = new Server(new Module(type), 0);
         Server.Start();
         Interface = new Ethernet(new EthernetParam { address = "127.0.0.1", Port = Server.Port });
+        foreach (string group in new[] { "nvgSettings", "nvgParams", "nvgCommunication", "nvgDosing", "nvgInOut", "nvgChart", "navMemAlibi" })
+            NavBar.Groups.Add(new NavBarGroup { Name = group });
         closer.Tick += (s, e) => CloseBoxes();
         closer.Start();
     }

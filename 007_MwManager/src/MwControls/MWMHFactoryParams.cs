@@ -143,6 +143,8 @@ namespace MwManager.MwControls
             tab_controls_perm = new Control[]{sbDomyslne, 
                 btnWyznaczWspTemp, txtWspTempZera, txtWspTempCzulosci};
             tab_label_perm = new Label[]{lblWyznaczWspTemp, lbWspTempZera, lbWspTempCzulosci};
+            // Locked until PermLevelChanged unlocks them for ADVANCED or GOD.
+            LockUnlockParams(false);
 
             // Set last, after loading, so the values just loaded count as the saved state.
             IsParamsSaved = true;
@@ -190,6 +192,111 @@ namespace MwManager.MwControls
             txtNumerFabryczny.Enabled = !Lock;
         }		
         #endregion
+
+        public string CalibSymbol
+        {
+            get { return cmbJednostkaKalibracyjna.Text; }
+        }
+
+        /// <summary>
+        /// Sends the shared parameter structure, including any edits made on this panel.
+        /// </summary>
+        protected override bool SaveToRamOverride()
+        {
+            return y.SaveParams(parameters.Params);
+        }
+
+        /// <summary>
+        /// Resets the red marks on every page, editors inside groups and panels included.
+        /// </summary>
+        protected override void ClearRedFields()
+        {
+            foreach (DevExpress.XtraTab.XtraTabPage page in xtraTab.TabPages)
+                ClearRed(page);
+        }
+
+        private void ClearRed(Control parent)
+        {
+            foreach (Control item in parent.Controls)
+            {
+                if (item is DevExpress.XtraEditors.TextEdit)
+                    item.BackColor = System.Drawing.Color.White;
+                else
+                    ClearRed(item);
+            }
+        }
+
+        /// <summary>
+        /// Translates every caption and then rebuilds the Yes/No and parabola lists in the new
+        /// language, keeping their selections.
+        /// </summary>
+        public override void ChangeLanguage()
+        {
+            base.ChangeLanguage();
+
+            ceCzyscProgi.Text = LangMng.GetValue("CzyscZProgami");
+            gParametryFabyczne.Text = LangMng.GetValue("FactorySet");
+            sbDomyslne.Text = LangMng.GetValue("sbDomyslne");
+            lLicznikKalibracji.Text = LangMng.GetValue("lLicznikKalibracji");
+            lPredkoscPrzetwornika.Text = LangMng.GetValue("lPredkoscPrzetwornika");
+            lbGcor.Text = LangMng.GetValue("gcor");
+            lbWspolczynnikKalibracji.Text = LangMng.GetValue("WspKal");
+            lZakresWagi.Text = LangMng.GetValue("ZakresWagi");
+            lProgZakresu2.Text = LangMng.GetValue("Prog2");
+            lProgZakresu3.Text = LangMng.GetValue("Prog3");
+            lMasaStartowa.Text = LangMng.GetValue("MasaStartowa");
+            lMasaOdwaznikaKalibracyjnego.Text = LangMng.GetValue("OdwKalib");
+            lNumerFabryczny.Text = LangMng.GetValue("NumFab");
+            lbDzialkaWagi.Text = LangMng.GetValue("DzIW");
+            lbDzialka2Wagi.Text = LangMng.GetValue("DzIIW");
+            lbDzialka3Wagi.Text = LangMng.GetValue("DzIIIW");
+            lbZakresAutozera.Text = LangMng.GetValue("ZakresAtiozera");
+            lbZakresStabilnosci.Text = LangMng.GetValue("ZakresStabil");
+            lbCzasStabilnosci.Text = LangMng.GetValue("CzasStabil");
+            lbJednostkaKalibracyjna.Text = LangMng.GetValue("JednKalib");
+            lblDzialki.Text = LangMng.GetValue("lbDzialki");
+            lbRan.Text = LangMng.GetValue("Ran");
+            cbGetDzialki.Text = LangMng.GetValue("cbGetDzialki");
+            lblWyznWspKal.Text = LangMng.GetValue("btnWyznaczWspKal").Replace("\\n", "\n");
+            lblWyznaczMStart.Text = LangMng.GetValue("btnWyznaczMaseStart").Replace("\\n", "\n");
+            lbLegalizowana.Text = LangMng.GetValue("Legalizowana");
+            lblProg.Text = LangMng.GetValue("lblProg");
+            lblOdchylka.Text = LangMng.GetValue("lblOdchylka");
+            sbKorekcjaLiniowosci.Text = LangMng.GetValue("sbKorekcjaLiniowosci");
+
+            xtraTabPageKalib.Text = LangMng.GetValue("ParamKalib");
+            xtraTabPageLiniowosc.Text = LangMng.GetValue("LinearSet");
+            xtraTabPageWazenia.Text = LangMng.GetValue("ParamWazenia");
+            xtraTabPageFabric.Text = LangMng.GetValue("ParamFabric");
+            xtraTabPagePrzetwornik.Text = LangMng.GetValue("ParamPrzetwornik");
+            xtraTabPageParabola.Text = LangMng.GetValue("ParamParabola");
+            xtraTabPageFiltrWazStatyczne.Text = LangMng.GetValue("ParamFiltrStatyczny");
+
+            // Captions only this panel has: temperature, parabola and static filter.
+            foreach (Control c in new Control[] { lblWyznaczWspTemp, lbWspTempZera, lbWspTempCzulosci, cbGetDzialkiTemp,
+                lblDzialkiTemp, lblWyznaczWspParaboli, lbTypParaboli, lbWspA0Paraboli, lbWspB0Paraboli, lbMnoznikParaboli,
+                lbZakresParaboli, gcFiltrStrefaGorna, gcFiltrStrefaDolna, lbFiltrMinRozmiar, lbZakresDolnyFiltru,
+                lbOpoznienieZapFiltru, lbProgRozpinaniaFiltru, lbFiltrSygnaluDoObserwacji, lbFWykladniczyAlfaMin,
+                lbFWykladniczyAlfaMax, lbWypelnianieSrednia, lbFiltrProgZapinania, lbFiltrMnoznikWypelniania,
+                lbFiltrSredRozmiar, lbFiltrMaxRozmiar, lbFiltrMnoznikWykladniczego })
+                c.Text = LangMng.GetValue(c.Name).Replace("\\n", "\n");
+
+            BoolTab = new string[] { LangMng.GetValue("No"), LangMng.GetValue("Yes") };
+            // The flag keeps the re-selection from being sent as a user edit.
+            UpdateInProgress = true;
+            SetList(cmbLegalizowana, BoolTab);
+            SetList(cmbWypelnianieSrednia, BoolTab);
+            SetList(cmbTypParaboli, new string[] { LangMng.GetValue("ParabolaSingleWithoutHysteresis"), LangMng.GetValue("ParabolaSingleWithHysteresis") });
+            UpdateInProgress = false;
+        }
+
+        private void SetList(DevExpress.XtraEditors.LookUpEdit combo, string[] list)
+        {
+            int index = combo.ItemIndex;
+            combo.Properties.DataSource = list;
+            combo.Properties.ForceInitialize();
+            combo.EditValue = list[index];
+        }
 
         public void CommunicationStop()
         {
