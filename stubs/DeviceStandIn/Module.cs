@@ -265,7 +265,7 @@ namespace DeviceStandIn
 					if (d0 == "1")   // next parabola point: number and weight to put on
 						return ok(new[] { nextParabolaPoint.ToString(), Float(ram, CalWeightOffset(c)).ToString(Inv), "0" });
 					int point;
-					if (d.Count > 1 && int.TryParse(d[1], out point)) nextParabolaPoint = point + 1;
+					if (d.Count > 1 && int.TryParse(d[1], out point)) nextParabolaPoint = point < 2 ? point + 1 : 0xff;   // three points, then the end mark
 					return StartProcedure(pl, false, ok);
 				case "4/16":
 					if (IsMwmh) return ok(new[] { "0" });   // extended division display

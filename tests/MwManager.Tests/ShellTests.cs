@@ -133,4 +133,177 @@ public class ShellTests
             Assert.True(Shell.Pump(() => Mass(s) == null, 1000));
         }
     }
+
+    static object Settings(Shell s) => Get<object>(Get<object>(s.Form, "connectDevice1"), "interfaceSettings1");
+
+    [Fact]
+    public void ConnectionSettingsAreSavedAndLoadedBack()
+    {
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            var settings = Settings(s);
+            var rs = Get<object>(settings, "rsSettings1");
+            Get<DevExpress.XtraEditors.LookUpEdit>(rs, "cmbSzybkosc").ItemIndex = 6;
+            var rs485 = Get<object>(settings, "rs485Settings1");
+            Get<DevExpress.XtraEditors.LookUpEdit>(rs485, "cmbSzybkosc").ItemIndex = 5;
+            Get<DevExpress.XtraEditors.SpinEdit>(rs485, "seAdres").EditValue = 7;
+            var ini = new IniFile(Shell.Ini);
+            Get<object>(settings, "rsSettings1").GetType().GetMethod("SaveSettings").Invoke(rs, new object[] { ini });
+            rs485.GetType().GetMethod("SaveSettings").Invoke(rs485, new object[] { ini });
+            Get<DevExpress.XtraEditors.TextEdit>(Get<object>(settings, "ethernetSettings1"), "teAddress").EditValue = "127.0.0.2";
+            Get<object>(s.Form, "connectDevice1").GetType().GetMethod("SaveSettings").Invoke(Get<object>(s.Form, "connectDevice1"), null);
+        }
+        Assert.Equal("6", new IniFile(Shell.Ini).IniReadValue("Connection", "Speed"));
+        var form = new FormNew();
+        try
+        {
+            var settings = Get<object>(Get<object>(form, "connectDevice1"), "interfaceSettings1");
+            Assert.Equal(6, Get<DevExpress.XtraEditors.LookUpEdit>(Get<object>(settings, "rsSettings1"), "cmbSzybkosc").ItemIndex);
+            Assert.Equal(5, Get<DevExpress.XtraEditors.LookUpEdit>(Get<object>(settings, "rs485Settings1"), "cmbSzybkosc").ItemIndex);
+            Assert.Equal("7", Get<DevExpress.XtraEditors.SpinEdit>(Get<object>(settings, "rs485Settings1"), "seAdres").EditValue.ToString());
+            Assert.Equal("127.0.0.2", Get<DevExpress.XtraEditors.TextEdit>(Get<object>(settings, "ethernetSettings1"), "teAddress").EditValue);
+            Assert.Equal(MwManager.GUI.InterfaceEnum.TCP, ((MwManager.GUI.ConnectDevice)Get<object>(form, "connectDevice1")).InterfaceType);
+        }
+        finally { form.Dispose(); }
+    }
+
+    [Fact]
+    public void UnsavedParametersArePromptedOnDisconnectAndClose()
+    {
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            Connect(s);
+            var device = s.Field<MwManager.Device.IDevice>("device");
+            device.IsParamsSaved = false;
+            s.Answer = f => DialogResult.Cancel;
+            s.Call("connectDevice1_Disconnect", s.Form, EventArgs.Empty);
+            Assert.NotNull(s.Field<object>("device"));
+            s.Answer = f => DialogResult.No;
+            s.Form.Close();
+            Assert.Contains(s.Boxes, b => b.Contains(MwManager.Manage.LangMng.GetValue("ParamsNotSaved")));
+            Assert.Null(s.Field<object>("device"));
+        }
+    }
+
+    [Fact]
+    public void ALostConnectionOffersToReconnect()
+    {
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            Connect(s);
+            int port = s.Server.Port;
+            Server again = null;
+            s.Answer = f =>
+            {
+                if (f is ConnectionLost)
+                {
+                    Click(f, "sbReconnect");
+                    again = new Server(new DeviceStandIn.Module(ModuleType.MW01), port);
+                    again.Start();
+                }
+                return f.DialogResult;
+            };
+            s.Server.Stop();
+            try
+            {
+                Assert.True(Shell.Pump(() => again != null && s.Field<object>("device") != null && s.Form.Enabled, 15000));
+                Assert.EndsWith(" PRJ215 MW01", s.Form.Text);
+            }
+            finally { again?.Stop(); }
+        }
+    }
+
+    [Fact]
+    public void TheLanguagePageSwitchesLanguageAndItIsRemembered()
+    {
+        File.Delete("config.xml");
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            var chose = Get<ChoseLanguage>(Get<object>(s.Form, "lang1"), "choseLanguage1");
+            chose.SelectItem("English");
+            Assert.Equal("en.lng", MwManager.Manage.LangMng.CurrentLanguage);
+            Assert.Equal("Connect", Get<Control>(Get<object>(s.Form, "connectDevice1"), "sbPolacz").Text);
+        }
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            Assert.Equal("en.lng", MwManager.Manage.LangMng.CurrentLanguage);
+            Get<ChoseLanguage>(Get<object>(s.Form, "lang1"), "choseLanguage1").SelectItem("Polski");
+        }
+    }
+
+    [Fact]
+    public void SettingsAreSavedAndConnectOnBootConnects()
+    {
+        File.Delete("config.xml");
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            var conf = Get<object>(s.Form, "configuration1");
+            Get<DevExpress.XtraEditors.CheckEdit>(conf, "ceTryConnect").Checked = true;
+            Click(conf, "sbZastosuj");
+        }
+        try
+        {
+            var config = new Config<AppSettings>();
+            Assert.True(config.Read() && config.Data.TryConnectOnBoot);
+            using (var s = new Shell(ModuleType.MW01))
+                Assert.True(Shell.Pump(() => s.Field<object>("device") != null));
+        }
+        finally { File.Delete("config.xml"); }
+    }
+
+    [Fact]
+    public void CtrlShiftMLogsInWithTheServiceKeyAndARefusedKeyChangesNothing()
+    {
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            Connect(s);
+            var device = s.Field<MwManager.Device.IDevice>("device");
+            string key = "9999";
+            s.Answer = f => { foreach (Control c in f.Controls) if (c is TextBox) c.Text = key; return DialogResult.OK; };
+            var ctrlShiftM = new KeyEventArgs(Keys.M | Keys.Control | Keys.Shift);
+            s.Call("FormNew_KeyDown", s.Form, ctrlShiftM);
+            Assert.Equal(UserPerm.SIMPLE, device.PermLevel);
+            key = s.Server.Module.ServiceKey;
+            s.Call("FormNew_KeyDown", s.Form, ctrlShiftM);
+            Assert.Equal(UserPerm.GOD, device.PermLevel);
+        }
+    }
+
+    [Fact]
+    public void TheChannelButtonsOfMw04SwitchTheChannel()
+    {
+        using (var s = new Shell(ModuleType.MW04))
+        {
+            Connect(s);
+            Click(s.Field<object>("weightDisp1"), "sbCh3o4");
+            Assert.Equal(3, s.Field<MwManager.Device.IDevice>("device").ActChannel);
+            s.Server.SetLoad(3, 0.75);
+            Assert.True(Shell.Pump(() => Mass(s) != null && Math.Abs(Mass(s).netto - 0.75f) < 0.001f));
+        }
+    }
+
+    [Fact]
+    public void ASerialPortThatCannotBeOpenedGivesItsErrorAndNoConnection()
+    {
+        using (var s = new Shell(ModuleType.MW01, "0"))
+        {
+            Get<DevExpress.XtraEditors.LookUpEdit>(Get<object>(Settings(s), "rsSettings1"), "cmbPorts").EditValue = "COM7";
+            s.Call("connectDevice1_TryConnect", s.Form, EventArgs.Empty);
+            Assert.Null(s.Field<object>("device"));
+            Assert.Contains(s.Boxes, b => Array.Exists(new[] { "AlreadyOpened", "WrongProperties", "AccessDenied", "OtherPortException" },
+                key => b.Contains(MwManager.Manage.LangMng.GetValue(key))));
+        }
+    }
+
+    [Fact]
+    public void AFailingConnectionIsRetriedThenReported()
+    {
+        using (var s = new Shell(ModuleType.MW01))
+        {
+            s.Server.Stop();
+            s.Call("connectDevice1_TryConnect", s.Form, EventArgs.Empty);
+            Assert.Null(s.Field<object>("device"));
+            Assert.Contains(s.Boxes, b => b.Contains(MwManager.Manage.LangMng.GetValue("TryConnctFail")));
+        }
+    }
 }

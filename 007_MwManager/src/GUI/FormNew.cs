@@ -473,6 +473,8 @@ namespace MwManager.GUI
                     switch (ConnLostFrm.ResultAction)
                     {
                         case Result.Disconnect:
+                            this.Enabled = true;
+                            Disconnect();
                             break;
                         case Result.ConnectOther:
                             break;
