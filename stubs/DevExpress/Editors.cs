@@ -70,13 +70,15 @@ namespace DevExpress.XtraEditors
         public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
         public string SelectedText { get => Box.SelectedText; set => Box.SelectedText = value; }
 
-        bool ChangeValue(object value)
+        /// <summary>A change from code or from the editor's list shows its text before EditValueChanged; typed text stays as typed.</summary>
+        bool ChangeValue(object value, bool typed = false)
         {
             if (Equals(value, editValue)) { editValue = value; return true; }
             var args = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, args);
             if (args.Cancel) return false;
             editValue = args.NewValue;
+            if (!typed) SyncText();
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             return true;
         }
@@ -112,7 +114,7 @@ namespace DevExpress.XtraEditors
         void Box_TextChanged(object sender, EventArgs e)
         {
             if (syncing) return;
-            if (TryParse(Box.Text, out object value) && !ChangeValue(value)) { SyncText(); return; }
+            if (TryParse(Box.Text, out object value) && !ChangeValue(value, true)) { SyncText(); return; }
             if (settingText) OldEditValue = editValue; else IsModified = true;
             OnTextChanged(e);
         }
@@ -299,8 +301,8 @@ namespace DevExpress.XtraEditors
             if (popup == null) return;
             var p = popup;
             popup = null;
+            // Closed only: Mono's message loop may still reach a closed drop-down, so it is left to the collector.
             p.Close();
-            p.Dispose();
         }
 
         void Pick(int index)
