@@ -391,6 +391,9 @@ namespace MwManager
         /// </summary>
         public virtual void Dispose()
         {
+            // Hidden first: the pages stop their own polling timers when they are hidden.
+            foreach (Control page in pages)
+                page.Visible = false;
             CommunicationStop();
             if (massTimer != null)
                 massTimer.Dispose();

@@ -24,6 +24,8 @@ sealed class Harness : IDisposable
 
     static Harness()
     {
+        // The program's log folder, which ships beside it.
+        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "Log"));
         var lang = new LangMng();
         lang.Initialize();
         lang.LoadDefaultLanguage();

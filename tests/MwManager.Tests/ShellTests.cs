@@ -25,6 +25,7 @@ sealed class Shell : IDisposable
     {
         Server = new Server(new DeviceStandIn.Module(type), 0);
         Server.Start();
+        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Log"));
         File.WriteAllText(Ini, "[Connection]\nDevType=" + (devType ?? (type == ModuleType.MW04 ? "MW04" : "MW01")) + "\nBus=" + bus
             + "\nIPAdress=127.0.0.1\nTCPport=" + Server.Port + "\n");
         Form = new FormNew();

@@ -1,7 +1,16 @@
 using System;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
 
+using MwManager.Forms;
+using MwManager.GUI.Controls;
+using MwManager.GUI.Controls.MwControls;
 using MwManager.Interface;
+using MwManager.Manage;
+using MwManager.MwControls;
 using MwManager.Parameters;
+using MwManager.Properties;
 using MwManager.Utils;
 using MwManager.Weight;
 
@@ -29,6 +38,17 @@ namespace MwManager.Device
         /// addModule as last read from or saved to the device.
         /// </summary>
         byte addModule;
+
+        PUE5v2UserParam userParam;
+        PUE5v2FactoryParams factoryParams;
+        PUE5v2Combo4in1v2 combo;
+        PUE5v2MultiADC multiAdc;
+        PUE5v2CommParams commParams;
+        PUE5v2IOConfig ioConfig;
+        PUE5v2InOutState inOutState;
+        PUE5v2DosingCtrl dosing;
+        PUE5v2Landrynki landrynki;
+        bool paramsSaved = true;
 
         public PUE5v2_Device(ref DevExpress.XtraEditors.PanelControl workSpace, IInterface devInterface, DevExpress.XtraNavBar.NavBarControl navBar)
             : base(workSpace, devInterface, navBar, new Pue5v2Communication(devInterface))
@@ -69,6 +89,58 @@ namespace MwManager.Device
         }
 
         /// <summary>
+        /// The screens and their nav items (the converter overview only in multi-converter mode);
+        /// the I/O functions feed the dosing input buttons, the calibration unit the dosing and
+        /// Landrynki unit labels, the mass polling all screens that show masses.
+        /// </summary>
+        protected override void CreatePages()
+        {
+            ConnectionModes mode = ConnectionMode;
+            userParam = new PUE5v2UserParam(this, comm, ref deviceParams, mode, actChannel);
+            factoryParams = new PUE5v2FactoryParams(this, comm, ref deviceParams, mode, actChannel);
+            combo = new PUE5v2Combo4in1v2(this, comm, ref deviceParams, mode, actChannel);
+            if (MultiAdcMode)
+                multiAdc = new PUE5v2MultiADC(this, comm, ref deviceParams, mode, actChannel);
+            commParams = new PUE5v2CommParams(this, comm, ref deviceParams, mode);
+            ioConfig = new PUE5v2IOConfig(this, comm, ref deviceParams, mode);
+            inOutState = new PUE5v2InOutState(this, comm, mode, ref deviceParams);
+            dosing = new PUE5v2DosingCtrl(this, comm, ref deviceParams, mode);
+            landrynki = new PUE5v2Landrynki(this, comm, ref deviceParams, mode);
+
+            ioConfig.InputsChanged += dosing.InputsChanged;
+            factoryParams.UnitCalibChanged += delegate { UnitCalibChanged(); };
+            UnitCalibChanged();
+            RegisterMassRequest(factoryParams.MassChanged);
+            RegisterMassRequest(dosing.MassChanged);
+            RegisterMassRequest(combo.MassChanged);
+            if (multiAdc != null)
+            {
+                RegisterMassRequest(multiAdc.MassChanged1);
+                RegisterMassRequest(multiAdc.MassChanged2);
+                RegisterMassRequest(multiAdc.MassChanged3);
+                RegisterMassRequest(multiAdc.MassChanged4);
+            }
+
+            AddPage(userParam, "UserSet", "nvgParams", Resources.Control_Panel, userParam.pUserParam_Enter);
+            AddPage(factoryParams, "FactorySet", "nvgParams", Resources.HardwareChip, factoryParams.gParametryFabyczne_Enter);
+            AddPage(combo, "ComboSet", "nvgParams", Resources.uniwMasa, combo.pCombo4in1V2_Enter);
+            if (multiAdc != null)
+                AddPage(multiAdc, "AdcInfo", "nvgParams", Resources.uniwMasa, multiAdc.gMultiAdc_Enter);
+            AddPage(commParams, "CommSet", "nvgCommunication", Resources.communication, commParams.gCaption_Enter);
+            AddPage(ioConfig, "IOFunc", "nvgInOut", Resources.menuWeWy, ioConfig.gCaption_Enter);
+            AddPage(inOutState, "IOItem", "nvgInOut", Resources.wewystate, null);
+            AddPage(dosing, "DoseItem", "nvgDosing", Resources.dozowanieD, dosing.gDosing_Enter);
+            AddPage(landrynki, "LandItem", "nvgDosing", Resources.dowazanie, landrynki.gLandrynki_Enter);
+            LanguageChanged();
+        }
+
+        void UnitCalibChanged()
+        {
+            landrynki.UnitCalibChanged(factoryParams.CalibSymbol);
+            dosing.UnitChanged(factoryParams.CalibSymbol);
+        }
+
+        /// <summary>
         /// All four platforms; only the active one is standard.
         /// </summary>
         protected override void PollMass()
@@ -87,6 +159,158 @@ namespace MwManager.Device
             comm.SetChannel(ch);
             if (deviceParams != null)
                 deviceParams.Params.actChIdx = ch - 1;
+            if (landrynki == null)
+                return;
+            userParam.ChangeChannel(ch);
+            factoryParams.ChangeChannel(ch);
+            combo.ChangeChannel(ch);
+            if (multiAdc != null)
+                multiAdc.ChangeChannel(ch);
+            landrynki.ChangeChannel(ch);
+            dosing.ChangeChannel(ch);
+            UnitCalibChanged();
+        }
+
+        /// <summary>
+        /// Pushed to the parameter screens and the dosing screen (true clears their red marks).
+        /// </summary>
+        public override bool IsParamsSaved
+        {
+            get { return paramsSaved; }
+            set
+            {
+                paramsSaved = value;
+                if (landrynki == null)
+                    return;
+                userParam.IsParamsSaved = value;
+                factoryParams.IsParamsSaved = value;
+                combo.IsParamsSaved = value;
+                if (multiAdc != null)
+                    multiAdc.IsParamsSaved = value;
+                commParams.IsParamsSaved = value;
+                ioConfig.IsParamsSaved = value;
+                landrynki.IsParamsSaved = value;
+                dosing.IsParamsSaved = value;
+            }
+        }
+
+        public override void RefreshParams(ParamGroup GropFlags, bool Update, bool MakeRed)
+        {
+            if (landrynki == null)
+                return;
+            if ((GropFlags & ParamGroup.USER) != 0)
+                userParam.RefreshParams(Update, MakeRed);
+            if ((GropFlags & ParamGroup.FABRIC) != 0)
+                factoryParams.RefreshParams(Update, MakeRed);
+            if ((GropFlags & ParamGroup.LINEARITY) != 0)
+                factoryParams.RefreshLinParams(Update, MakeRed);
+            if ((GropFlags & ParamGroup.COMMUNICATION) != 0)
+                commParams.RefreshParams(Update, MakeRed);
+            if ((GropFlags & ParamGroup.INOUTFUNCTIONS) != 0)
+                ioConfig.RefreshParams(Update, MakeRed);
+            if ((GropFlags & ParamGroup.LANDRYNKI) != 0)
+                landrynki.RefreshParams(Update, MakeRed);
+            if ((GropFlags & ParamGroup.COMBO4IN1) != 0)
+                combo.RefreshParams(Update, MakeRed);
+            if ((GropFlags & ParamGroup.MULTIADC) != 0 && multiAdc != null)
+                multiAdc.RefreshParams(Update, MakeRed);
+        }
+
+        /// <summary>
+        /// An INI file: section HEADER (FileVersion, Device), then each screen's own section.
+        /// </summary>
+        public override void SaveParamsToFile()
+        {
+            SaveFileDialog dialog = new SaveFileDialog { Filter = LangMng.GetValue("ParamFilesMw04"), DefaultExt = "mw4p", AddExtension = true };
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return;
+            bool ok;
+            try
+            {
+                // A fresh file, so no section of an older one is left behind.
+                File.Delete(dialog.FileName);
+                IniFile file = new IniFile(dialog.FileName);
+                file.IniWriteValue("HEADER", "FileVersion", FileVersion.ToString(CultureInfo.InvariantCulture));
+                file.IniWriteValue("HEADER", "Device", DevType.ToString());
+                ok = userParam.SaveParamsToFile(file) && factoryParams.SaveParamsToFile(file) && factoryParams.SaveLinToFile(file)
+                    && commParams.SaveParamsToFile(file) && ioConfig.SaveParamsToFile(file) && landrynki.SaveParamsToFile(file)
+                    && dosing.SaveParamsToFile(file);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(ex.ToString());
+                ok = false;
+            }
+            if (ok)
+                MessBoxDlg.Show(LangMng.GetValue("SaveOK"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else
+                MessBoxDlg.Show(LangMng.GetValue("SaveFail2"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
+
+        /// <summary>
+        /// Loads the screens from a file written by SaveParamsToFile (SIMPLE level: the user
+        /// groups only); online the loaded parameters and the linearity of each channel are
+        /// written to RAM.
+        /// </summary>
+        public override void ReadParamsFromFile()
+        {
+            OpenFileDialog dialog = new OpenFileDialog { Filter = LangMng.GetValue("ParamFilesMw04") };
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return;
+            IniFile file = new IniFile(dialog.FileName);
+            float version;
+            if (!Utilities.CheckVersion(file.IniReadValue("HEADER", "FileVersion"), FileVersion, out version))
+            {
+                MessBoxDlg.Show(LangMng.GetValue("WrongFileVersion"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            SavingParamGroups groups = PermLevel == UserPerm.ADVANCED || PermLevel == UserPerm.GOD ? SavingParamGroups.ALL
+                : SavingParamGroups.USER | SavingParamGroups.KOMUNIKACYJNE | SavingParamGroups.IO_FUNKCJE | SavingParamGroups.DOWAZANIE | SavingParamGroups.DOZOWANIE;
+            bool ok = userParam.ReadParamsFromFile(file, groups, version);
+            if ((groups & SavingParamGroups.FABRIC_KALIBRACYJNE) != 0)
+                ok &= factoryParams.ReadParamsFromFile(file, groups, version) & factoryParams.ReadLinFormFile(file, groups, version);
+            ok &= commParams.ReadParamsFromFile(file, groups, version) & ioConfig.ReadParamsFromFile(file, groups, version)
+                & landrynki.ReadParamsFromFile(file, groups, version) & dosing.ReadParamsFromFile(file, groups, version);
+            bool outOfRange;
+            if (ConnectionMode == ConnectionModes.ONLINE && !IsParamsSaved)
+            {
+                ok &= comm.SaveParams(deviceParams.Params);
+                for (int ch = 1; ch <= 4; ch++)
+                    ok &= comm.SetChannel(ch) && comm.SaveLinearity(deviceParams.Linearity[ch - 1], out outOfRange);
+                comm.SetChannel(actChannel);
+            }
+            dosing.InputsChanged(this, EventArgs.Empty);
+            if (ok)
+                MessBoxDlg.Show(LangMng.GetValue("ReadOK"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else
+                MessBoxDlg.Show(LangMng.GetValue("ReadFailed"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
+
+        public override void CommunicationStop()
+        {
+            base.CommunicationStop();
+            if (dosing == null)
+                return;
+            dosing.CommunicationStop();
+            landrynki.CommunicationStop();
+            inOutState.CommunicationStop();
+        }
+
+        public override void LanguageChanged()
+        {
+            base.LanguageChanged();
+            if (landrynki == null)
+                return;
+            userParam.ChangeLanguage();
+            factoryParams.ChangeLanguage();
+            combo.ChangeLanguage();
+            if (multiAdc != null)
+                multiAdc.ChangeLanguage();
+            commParams.ChangeLanguage();
+            ioConfig.ChangeLanguage();
+            inOutState.ChangeLanguage();
+            dosing.ChangeLanguage();
+            landrynki.ChangeLanguage();
         }
 
         public void Zero(int platformId)
@@ -127,6 +351,8 @@ namespace MwManager.Device
 
         public override void Dispose()
         {
+            if (factoryParams != null)
+                factoryParams.RstEvnt();
             base.Dispose();
             if (deviceParams != null)
                 deviceParams.Dispose();

@@ -497,7 +497,7 @@ namespace MwManager.GUI.Controls
             {
                 if (communication.IsBusy)
                     return;
-                if (idrec == 0) 
+                if (idrec == 0 && !init) 
                     return;
                 // Sortowanie od najnowszego
                 if (!init)

@@ -691,7 +691,8 @@ namespace MwManager.GUI.Controls.MwControls
             paLeLine.Left = panelW.Left - 1;
             paRiLine.Left = panelW.Width + panelW.Left - 1;
 
-            for (int i = 0; i < klocki.Length; i++)
+            // The tiles exist only after Initialize; the layout scaling can resize the panel before.
+            for (int i = 0; i < klocki.Length && klocki[i] != null; i++)
             {
                 klocki[i].Width = (this.Width/4)*2;
                 // Tiles share the space below the platform panels in two rows, after a 51 px

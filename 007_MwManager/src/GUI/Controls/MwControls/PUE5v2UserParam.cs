@@ -1035,6 +1035,9 @@ namespace MwManager.GUI.Controls.MwControls
         #region ComponentDesign
         protected override void Dispose(bool disposing)
         {
+            // The static events would otherwise keep calling a disposed panel.
+            WeightDisp.refreshParam -= new EventHandler(sbRefreshChannel_Click);
+            FormNew.refreshWindowInterface -= new EventHandler(LookUpEdit_Refresh);
             if (disposing && (components != null))
             {
                 components.Dispose();
