@@ -12,6 +12,7 @@ public class DeviceTests
     /// <summary>Creates the device class as FormNew does for the stand-in's type.</summary>
     static IDevice Create(Harness h, ModuleType type)
     {
+        new MwManager.GUI.WeightDisp();   // FormNew's mass display, which the MW-04 screens reach through WeightDisp.Instance
         switch (type)
         {
             case ModuleType.MW01: return new MW01_Device(ref h.WorkSpace, h.Interface, h.NavBar);
