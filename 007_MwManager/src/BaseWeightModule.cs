@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using MwManager.Device;
+using MwManager.Forms;
 using MwManager.Interface;
 using MwManager.Manage;
 using MwManager.Utils;
@@ -316,6 +317,62 @@ namespace MwManager
         public virtual void RefreshParams(ParamGroup GropFlags, bool Update, bool MakeRed) { }
         public virtual void SaveParamsToFile() { }
         public virtual void ReadParamsFromFile() { }
+
+        /// <summary>
+        /// Asks for a file, writes the header (FileVersion and the device type) and then the
+        /// screens' sections through writeScreens, and reports the result.
+        /// </summary>
+        protected void SaveToFile(string filterKey, string extension, Func<IniFile, bool> writeScreens)
+        {
+            SaveFileDialog dialog = new SaveFileDialog { Filter = LangMng.GetValue(filterKey), DefaultExt = extension, AddExtension = true };
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return;
+            bool ok;
+            try
+            {
+                // A fresh file, so no section of an older one is left behind.
+                System.IO.File.Delete(dialog.FileName);
+                IniFile file = new IniFile(dialog.FileName);
+                file.IniWriteValue("HEADER", "FileVersion", FileVersion.ToString(CultureInfo.InvariantCulture));
+                file.IniWriteValue("HEADER", "Device", DevType.ToString());
+                ok = writeScreens(file);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(ex.ToString());
+                ok = false;
+            }
+            Report(ok, "SaveOK", "SaveFail2");
+        }
+
+        /// <summary>
+        /// Asks for a file written by SaveToFile and refuses a newer version; readScreens gets the
+        /// groups the level allows (all from ADVANCED up, simpleGroups below), and the result is
+        /// reported.
+        /// </summary>
+        protected void ReadFromFile(string filterKey, SavingParamGroups simpleGroups, Func<IniFile, SavingParamGroups, float, bool> readScreens)
+        {
+            OpenFileDialog dialog = new OpenFileDialog { Filter = LangMng.GetValue(filterKey) };
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return;
+            IniFile file = new IniFile(dialog.FileName);
+            float version;
+            if (!Utilities.CheckVersion(file.IniReadValue("HEADER", "FileVersion"), FileVersion, out version))
+            {
+                MessBoxDlg.Show(LangMng.GetValue("WrongFileVersion"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            SavingParamGroups groups = PermLevel == UserPerm.ADVANCED || PermLevel == UserPerm.GOD ? SavingParamGroups.ALL : simpleGroups;
+            Report(readScreens(file, groups, version), "ReadOK", "ReadFailed");
+        }
+
+        static void Report(bool ok, string okKey, string failKey)
+        {
+            if (ok)
+                MessBoxDlg.Show(LangMng.GetValue(okKey), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else
+                MessBoxDlg.Show(LangMng.GetValue(failKey), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
         public virtual void UpdateAOutUnit() { }
         public virtual bool BootView() { return false; }
         public virtual void Show() { }

@@ -226,30 +226,9 @@ namespace MwManager.Device
         /// </summary>
         public override void SaveParamsToFile()
         {
-            SaveFileDialog dialog = new SaveFileDialog { Filter = LangMng.GetValue("ParamFilesMw01"), DefaultExt = "mwp", AddExtension = true };
-            if (dialog.ShowDialog() != DialogResult.OK)
-                return;
-            bool ok;
-            try
-            {
-                // A fresh file, so no section of an older one is left behind.
-                File.Delete(dialog.FileName);
-                IniFile file = new IniFile(dialog.FileName);
-                file.IniWriteValue("HEADER", "FileVersion", FileVersion.ToString(CultureInfo.InvariantCulture));
-                file.IniWriteValue("HEADER", "Device", DevType.ToString());
-                ok = userParams.SaveParamsToFile(file) && factoryParams.SaveParamsToFile(file) && factoryParams.SaveLinToFile(file)
-                    && landrynki.SaveParamsToFile(file) && dosing.SaveParamsToFile(file) && alibi.SaveParamsToFile()
-                    && (dynamicParams == null || dynamicParams.SaveParamsToFile(file));
-            }
-            catch (Exception ex)
-            {
-                Logger.Log(ex.ToString());
-                ok = false;
-            }
-            if (ok)
-                MessBoxDlg.Show(LangMng.GetValue("SaveOK"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            else
-                MessBoxDlg.Show(LangMng.GetValue("SaveFail2"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            SaveToFile("ParamFilesMw01", "mwp", file => userParams.SaveParamsToFile(file) && factoryParams.SaveParamsToFile(file) && factoryParams.SaveLinToFile(file)
+                && landrynki.SaveParamsToFile(file) && dosing.SaveParamsToFile(file) && alibi.SaveParamsToFile()
+                && (dynamicParams == null || dynamicParams.SaveParamsToFile(file)));
         }
 
         /// <summary>
@@ -259,30 +238,18 @@ namespace MwManager.Device
         /// </summary>
         public override void ReadParamsFromFile()
         {
-            OpenFileDialog dialog = new OpenFileDialog { Filter = LangMng.GetValue("ParamFilesMw01") };
-            if (dialog.ShowDialog() != DialogResult.OK)
-                return;
-            IniFile file = new IniFile(dialog.FileName);
-            float version;
-            if (!Utilities.CheckVersion(file.IniReadValue("HEADER", "FileVersion"), FileVersion, out version))
+            ReadFromFile("ParamFilesMw01", SavingParamGroups.ALL & ~SavingParamGroups.FABRIC_LINIOWOSC, (file, groups, version) =>
             {
-                MessBoxDlg.Show(LangMng.GetValue("WrongFileVersion"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return;
-            }
-            SavingParamGroups groups = PermLevel == UserPerm.ADVANCED || PermLevel == UserPerm.GOD ? SavingParamGroups.ALL
-                : SavingParamGroups.ALL & ~SavingParamGroups.FABRIC_LINIOWOSC;
-            bool ok = userParams.ReadParamsFromFile(file, groups, version) & factoryParams.ReadParamsFromFile(file, groups, version)
-                & factoryParams.ReadLinFormFile(file, groups, version) & landrynki.ReadParamsFromFile(file, groups, version)
-                & dosing.ReadParamsFromFile(file, groups, version) & alibi.ReadParamsFromFile(file, groups, version)
-                & (dynamicParams == null || dynamicParams.ReadParamsFromFile(file, groups, version));
-            bool outOfRange;
-            if (ConnectionMode == ConnectionModes.ONLINE && !IsParamsSaved)
-                ok &= comm.SaveParams(deviceParams.Params) && comm.SaveLinearity(deviceParams.Linearity, out outOfRange)
-                    && (deviceParams.Dynamic == null || comm.SaveDynamicParams(deviceParams.Dynamic));
-            if (ok)
-                MessBoxDlg.Show(LangMng.GetValue("ReadOK"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            else
-                MessBoxDlg.Show(LangMng.GetValue("ReadFailed"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                bool ok = userParams.ReadParamsFromFile(file, groups, version) & factoryParams.ReadParamsFromFile(file, groups, version)
+                    & factoryParams.ReadLinFormFile(file, groups, version) & landrynki.ReadParamsFromFile(file, groups, version)
+                    & dosing.ReadParamsFromFile(file, groups, version) & alibi.ReadParamsFromFile(file, groups, version)
+                    & (dynamicParams == null || dynamicParams.ReadParamsFromFile(file, groups, version));
+                bool outOfRange;
+                if (ConnectionMode == ConnectionModes.ONLINE && !IsParamsSaved)
+                    ok &= comm.SaveParams(deviceParams.Params) && comm.SaveLinearity(deviceParams.Linearity, out outOfRange)
+                        && (deviceParams.Dynamic == null || comm.SaveDynamicParams(deviceParams.Dynamic));
+                return ok;
+            });
         }
 
         public override void UpdateAOutUnit()

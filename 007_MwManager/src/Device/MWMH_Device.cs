@@ -160,29 +160,8 @@ namespace MwManager.Device
         /// </summary>
         public override void SaveParamsToFile()
         {
-            SaveFileDialog dialog = new SaveFileDialog { Filter = LangMng.GetValue("ParamFilesMwmh"), DefaultExt = "mwp2", AddExtension = true };
-            if (dialog.ShowDialog() != DialogResult.OK)
-                return;
-            bool ok;
-            try
-            {
-                // A fresh file, so no section of an older one is left behind.
-                File.Delete(dialog.FileName);
-                IniFile file = new IniFile(dialog.FileName);
-                file.IniWriteValue("HEADER", "FileVersion", FileVersion.ToString(CultureInfo.InvariantCulture));
-                file.IniWriteValue("HEADER", "Device", DevType.ToString());
-                ok = userParam.SaveParamsToFile(file) && factoryParams.SaveParamsToFile(file) && factoryParams.SaveLinToFile(file)
-                    && ioConfig.SaveParamsToFile(file) && landrynki.SaveParamsToFile(file) && dosing.SaveParamsToFile(file);
-            }
-            catch (Exception ex)
-            {
-                Logger.Log(ex.ToString());
-                ok = false;
-            }
-            if (ok)
-                MessBoxDlg.Show(LangMng.GetValue("SaveOK"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            else
-                MessBoxDlg.Show(LangMng.GetValue("SaveFail2"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            SaveToFile("ParamFilesMwmh", "mwp2", file => userParam.SaveParamsToFile(file) && factoryParams.SaveParamsToFile(file) && factoryParams.SaveLinToFile(file)
+                && ioConfig.SaveParamsToFile(file) && landrynki.SaveParamsToFile(file) && dosing.SaveParamsToFile(file));
         }
 
         /// <summary>
@@ -191,29 +170,17 @@ namespace MwManager.Device
         /// </summary>
         public override void ReadParamsFromFile()
         {
-            OpenFileDialog dialog = new OpenFileDialog { Filter = LangMng.GetValue("ParamFilesMwmh") };
-            if (dialog.ShowDialog() != DialogResult.OK)
-                return;
-            IniFile file = new IniFile(dialog.FileName);
-            float version;
-            if (!Utilities.CheckVersion(file.IniReadValue("HEADER", "FileVersion"), FileVersion, out version))
+            ReadFromFile("ParamFilesMwmh", SavingParamGroups.USER | SavingParamGroups.IO_FUNKCJE | SavingParamGroups.DOWAZANIE | SavingParamGroups.DOZOWANIE, (file, groups, version) =>
             {
-                MessBoxDlg.Show(LangMng.GetValue("WrongFileVersion"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return;
-            }
-            SavingParamGroups groups = PermLevel == UserPerm.ADVANCED || PermLevel == UserPerm.GOD ? SavingParamGroups.ALL
-                : SavingParamGroups.USER | SavingParamGroups.IO_FUNKCJE | SavingParamGroups.DOWAZANIE | SavingParamGroups.DOZOWANIE;
-            bool ok = userParam.ReadParamsFromFile(file, groups, version) & factoryParams.ReadParamsFromFile(file, groups, version)
-                & factoryParams.ReadLinFormFile(file, groups, version) & ioConfig.ReadParamsFromFile(file, groups, version)
-                & landrynki.ReadParamsFromFile(file, groups, version) & dosing.ReadParamsFromFile(file, groups, version);
-            bool outOfRange;
-            if (ConnectionMode == ConnectionModes.ONLINE && !IsParamsSaved)
-                ok &= comm.SaveParams(deviceParams.Params) && comm.SaveLinearity(deviceParams.Linearity, out outOfRange);
-            dosing.InputsChanged(this, EventArgs.Empty);
-            if (ok)
-                MessBoxDlg.Show(LangMng.GetValue("ReadOK"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            else
-                MessBoxDlg.Show(LangMng.GetValue("ReadFailed"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                bool ok = userParam.ReadParamsFromFile(file, groups, version) & factoryParams.ReadParamsFromFile(file, groups, version)
+                    & factoryParams.ReadLinFormFile(file, groups, version) & ioConfig.ReadParamsFromFile(file, groups, version)
+                    & landrynki.ReadParamsFromFile(file, groups, version) & dosing.ReadParamsFromFile(file, groups, version);
+                bool outOfRange;
+                if (ConnectionMode == ConnectionModes.ONLINE && !IsParamsSaved)
+                    ok &= comm.SaveParams(deviceParams.Params) && comm.SaveLinearity(deviceParams.Linearity, out outOfRange);
+                dosing.InputsChanged(this, EventArgs.Empty);
+                return ok;
+            });
         }
 
         public override void CommunicationStop()
