@@ -553,7 +553,7 @@ namespace MwManager.MwControls
         }
 
         public static string windowName = string.Empty;
-        public static bool adcActiveCheck = false;
+        public static bool adcActiveCheck = true;
         public static bool convertersRefresh = false;
 
         public static EventHandler refreshConverters;

@@ -89,7 +89,7 @@ namespace MwManager.GUI.Controls.MwControls
                         }
                     else
                         {
-                            this.sbZapisz.Enabled = !value;
+                            this.sbZapisz.Enabled = value;
                             this.sbRead.Enabled = value;
                             if(value) ClearRedFields();
                         }
