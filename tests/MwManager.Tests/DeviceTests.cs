@@ -6,6 +6,7 @@ using MwManager.Manage;
 using MwManager.Utils;
 using MwManager.Weight;
 using Xunit;
+using static UI;
 
 public class DeviceTests
 {
@@ -42,13 +43,13 @@ public class DeviceTests
             Measurement last = null;
             ((IWeight)device).RegisterMassRequest((m, platform, notStandard) => { if (!notStandard) last = m; });
             h.Server.SetLoad(1, 1.25);
-            Assert.True(Harness.Pump(() => last != null && !last.Offline && Math.Abs(last.netto - 1.25f) < 0.001f));
+            Assert.True(Pump(() => last != null && !last.Offline && Math.Abs(last.netto - 1.25f) < 0.001f));
 
             ((IWeight)device).Zero();
-            Assert.True(Harness.Pump(() => Math.Abs(last.netto) < 0.001f));
+            Assert.True(Pump(() => Math.Abs(last.netto) < 0.001f));
             h.Server.SetLoad(1, 2.0);
             ((IWeight)device).Tare();
-            Assert.True(Harness.Pump(() => Math.Abs(last.netto) < 0.001f && Math.Abs(last.tare - 0.75f) < 0.001f));
+            Assert.True(Pump(() => Math.Abs(last.netto) < 0.001f && Math.Abs(last.tare - 0.75f) < 0.001f));
 
             Assert.True(device.SaveParamsToFram());
             Assert.True(device.RestoreParamsFromFramToRam());

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
@@ -14,74 +13,22 @@ using MwManager.Manage;
 using MwManager.Parameters;
 using MwManager.Utils;
 using Xunit;
+using static UI;
 
 /// <summary>The MW01 / MW01D jobs, driven through MW01_Device's screens as a user would.</summary>
 public class Mw01Tests
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
-    /// <summary>
-    /// The stand-in, a shown form with the work space and nav bar, and MW01_Device connected as
-    /// FormNew does. Boxes are answered here: Yes with YesNo, file dialogs with FilePath, the
-    /// key prompt with Key, others OK; Hold keeps a form open (and may drive it).
-    /// </summary>
-    sealed class Rig : IDisposable
+    /// <summary>MW01_Device connected as FormNew does, parameter files ending in .mwp.</summary>
+    sealed class Rig : Screens<MW01_Device>
     {
-        public readonly Harness H;
-        public readonly MW01_Device Device;
         public readonly Mw01Communication Comm;
-        public string FilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mwp");
-        public string Key;
-        public Func<Form, bool> Hold = f => false;
-        readonly Form form = new Form();
-        readonly Timer closer = new Timer { Interval = 30 };
 
-        public Rig(ModuleType type = ModuleType.MW01, bool online = true)
+        public Rig(ModuleType type = ModuleType.MW01, bool online = true) : base(type)
         {
-            H = new Harness(type);
-            ((Timer)typeof(Harness).GetField("closer", Any).GetValue(H)).Stop();
-            form.Controls.Add(H.WorkSpace);
-            form.Controls.Add(H.NavBar);
-            form.Show();
-            closer.Tick += (s, e) => Answer();
-            closer.Start();
-            IInterface i = online ? H.Interface : new OfflineInterface();
-            Comm = new Mw01Communication(H.Interface);
-            Device = new MW01_Device(ref H.WorkSpace, i, H.NavBar);
-            Assert.True((!online || Device.TryConnect()) && Device.Initialize(online ? ConnectionModes.ONLINE : ConnectionModes.OFFLINE));
-        }
-
-        void Answer()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!f.Modal || Hold(f))
-                    continue;
-                FieldInfo owner = f.GetType().GetFields(Any).FirstOrDefault(x => typeof(CommonDialog).IsAssignableFrom(x.FieldType));
-                if (owner != null)
-                {
-                    object dialog = owner.GetValue(f);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = FilePath;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(dialog, new object[] { null, EventArgs.Empty });
-                    continue;
-                }
-                // Mono's MessageBox draws its text, kept in a field.
-                H.Boxes.Add(Texts(f) + string.Join("|", f.GetType().GetFields(Any).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
-                foreach (TextBox t in f.Controls.OfType<TextBox>())
-                    t.Text = Key;
-                f.DialogResult = MessageBoxButtons.YesNo.Equals(f.GetType().GetField("fButs", Any)?.GetValue(f)) ? DialogResult.Yes : DialogResult.OK;
-                f.Close();
-            }
-        }
-
-        static string Texts(Control c) { return c.Text + "|" + string.Join("|", c.Controls.Cast<Control>().Select(Texts)); }
-
-        /// <summary>Clicks the nav item and returns the page it shows.</summary>
-        public Control Show(string item)
-        {
-            NavBarItem it = H.NavBar.Items.Cast<NavBarItem>().Single(i => i.Name == item);
-            typeof(NavBarControl).GetMethod("RaiseLinkClicked", Any).Invoke(H.NavBar, new object[] { it.Links[0] });
-            return H.WorkSpace.Controls.Cast<Control>().Single(c => c.Visible);
+            FilePath = Path.ChangeExtension(FilePath, ".mwp");
+            Comm = new Mw01Communication(Interface);
+            Device = new MW01_Device(ref WorkSpace, online ? Interface : new OfflineInterface(), NavBar);
+            Connect(online);
         }
 
         /// <summary>The device's RAM image, read anew.</summary>
@@ -91,40 +38,6 @@ public class Mw01Tests
             Assert.True(Comm.ReadParams(p));
             return p;
         }
-
-        public bool Boxed(string key) { return H.Boxes.Any(b => b.Contains(LangMng.GetValue(key))); }
-
-        public void Dispose()
-        {
-            closer.Dispose();
-            Device.Dispose();
-            form.Dispose();
-            H.Dispose();
-            File.Delete(FilePath);
-        }
-    }
-
-    static T F<T>(object o, string name)
-    {
-        for (Type t = o.GetType(); t != null; t = t.BaseType)
-        {
-            FieldInfo f = t.GetField(name, Any | BindingFlags.DeclaredOnly);
-            if (f != null)
-                return (T)f.GetValue(o);
-        }
-        throw new MissingFieldException(name);
-    }
-
-    static void Click(object o, string name) { typeof(Control).GetMethod("OnClick", Any).Invoke(F<Control>(o, name), new object[] { EventArgs.Empty }); }
-
-    /// <summary>Types the text into the editor and leaves it.</summary>
-    static void Type(object o, string name, string text)
-    {
-        TextEdit e = F<TextEdit>(o, name);
-        ((TextBox)typeof(TextEdit).GetField("Box", Any).GetValue(e)).Text = text;
-        var args = new System.ComponentModel.CancelEventArgs();
-        typeof(TextEdit).GetMethod("OnValidating", Any).Invoke(e, new object[] { args });
-        typeof(TextEdit).GetMethod("OnValidated", Any).Invoke(e, new object[] { EventArgs.Empty });
     }
 
     [Theory]
@@ -139,7 +52,7 @@ public class Mw01Tests
             var groups = new[] { "nvgParams", "nvgParams", "nvgParams", "nvgDosing", "nvgDosing", "navMemAlibi" };
             for (int i = 0; i < items.Length; i++)
             {
-                NavBarGroup g = r.H.NavBar.Groups.Cast<NavBarGroup>().Single(x => x.Name == groups[i]);
+                NavBarGroup g = r.NavBar.Groups.Cast<NavBarGroup>().Single(x => x.Name == groups[i]);
                 NavBarItem it = g.ItemLinks.Cast<NavBarItemLink>().SingleOrDefault(l => l.Item.Name == items[i])?.Item;
                 Assert.Equal(items[i] != "DynamicSet" || devType == DeviceType.MW01D, it != null);
                 if (it == null)
@@ -147,13 +60,13 @@ public class Mw01Tests
                 Assert.True(g.Visible && it.LargeImage != null && it.Caption == LangMng.GetValue(items[i]));
                 Assert.NotNull(r.Show(items[i]));
             }
-            Assert.False(r.H.NavBar.Items.Cast<NavBarItem>().Single(i => i.Name == "Bootloader").Visible);
+            Assert.False(r.NavBar.Items.Cast<NavBarItem>().Single(i => i.Name == "Bootloader").Visible);
             r.Device.LanguageChanged();
             r.Device.CommunicationStop();
             r.Device.Dispose();
-            Assert.Empty(r.H.NavBar.Items);
-            Assert.Empty(r.H.WorkSpace.Controls);
-            Assert.False(r.H.NavBar.Groups.Cast<NavBarGroup>().Single(x => x.Name == "navMemAlibi").Visible);
+            Assert.Empty(r.NavBar.Items);
+            Assert.Empty(r.WorkSpace.Controls);
+            Assert.False(r.NavBar.Groups.Cast<NavBarGroup>().Single(x => x.Name == "navMemAlibi").Visible);
         }
     }
 
@@ -185,10 +98,10 @@ public class Mw01Tests
         using (var r = new Rig())
         {
             Control page = r.Show("UserSet");
-            r.H.Server.SetLoad(1, 1.0);
+            r.Server.SetLoad(1, 1.0);
             Click(page, "btnWyznaczWspKalUser");
             Assert.True(r.Boxed("WyznaczanieMasyStartcd") && r.Boxed("PolozOdwaznik") && r.Boxed("OdpowiedzModulu"));
-            Assert.Equal(0, r.H.Server.Module.Net(1), 3);
+            Assert.Equal(0, r.Server.Module.Net(1), 3);
             Assert.False(r.Device.IsParamsSaved);
         }
     }
@@ -221,9 +134,9 @@ public class Mw01Tests
         using (var r = new Rig())
         {
             Control page = r.Show("FactorySet");
-            r.H.Server.SetLoad(1, 1.0);
+            r.Server.SetLoad(1, 1.0);
             Click(page, "btnWyznaczMaseStart");
-            Assert.Equal(0, r.H.Server.Module.Net(1), 3);
+            Assert.Equal(0, r.Server.Module.Net(1), 3);
             Click(page, "btnWyznaczWspKal");
             Assert.True(r.Boxed("PolozOdwaznik") && r.Boxed("OdpowiedzModulu"));
             Assert.Equal(Utilities.RedField, F<TextEdit>(page, "txtMasaStartowa").BackColor);
@@ -239,11 +152,11 @@ public class Mw01Tests
         {
             Control page = r.Show("FactorySet");
             Assert.False(F<TextEdit>(page, "txtProg1").Enabled);
-            r.Key = r.H.Server.Module.ServiceKey;
+            r.Key = r.Server.Module.ServiceKey;
             Assert.True(r.Device.LogIn());
             Assert.True(F<TextEdit>(page, "txtProg1").Enabled);
             Type(page, "txtProg1", "2");
-            r.H.Server.SetLoad(1, 1.9);
+            r.Server.SetLoad(1, 1.9);
             Click(page, "btnLine1");
             var lin = new BaseLinearity();
             Assert.True(r.Comm.ReadLinearity(lin));
@@ -288,11 +201,11 @@ public class Mw01Tests
                 }
                 return f is DynamicMassDisplay && !F<LabelControl>(f, "lblMass").Text.StartsWith("1.500");
             };
-            r.H.Server.SetLoad(1, 1.5);
+            r.Server.SetLoad(1, 1.5);
             Click(page, "sbKalibracja");
             Assert.True(calibrated && r.Device.AskRegular);
             Click(page, "sbShowDynamicMass");
-            Assert.Contains(r.H.Boxes, b => b.Contains("1.500"));
+            Assert.Contains(r.Boxes, b => b.Contains("1.500"));
             Assert.True(r.Device.AskRegular);
         }
     }
@@ -312,11 +225,11 @@ public class Mw01Tests
             Assert.True(r.Boxed("SaveOK") && r.Comm.GetDosing("0", out dose));
             Assert.Contains("\t2\t2\t1\t1\t", dose);
             Click(page, "sbStart");
-            Assert.True(Harness.Pump(() => F<Label>(page, "lblStatus").Text == LangMng.GetValue("StatusDozowanie")));
-            r.H.Server.SetLoad(1, 1.2);
-            Assert.True(Harness.Pump(() => Math.Abs(F<Zalvolia.Controls.BarCntrl>(page, "barCntrl1").Value - 1.2f) < 0.001f));
+            Assert.True(Pump(() => F<Label>(page, "lblStatus").Text == LangMng.GetValue("StatusDozowanie")));
+            r.Server.SetLoad(1, 1.2);
+            Assert.True(Pump(() => Math.Abs(F<Zalvolia.Controls.BarCntrl>(page, "barCntrl1").Value - 1.2f) < 0.001f));
             Click(page, "sbStop");
-            Assert.True(Harness.Pump(() => F<Label>(page, "lblStatus").Text == LangMng.GetValue("StatusStop")));
+            Assert.True(Pump(() => F<Label>(page, "lblStatus").Text == LangMng.GetValue("StatusStop")));
         }
     }
 
@@ -351,10 +264,10 @@ public class Mw01Tests
             Type(page, "txtProg1", "1.5");
             Assert.Equal(1.5f, r.Ram().prog_1);
             var lamp = F<DevExpress.XtraGauges.Win.Gauges.State.StateIndicatorComponent>(page, "stateIndicatorComponent1");
-            r.H.Server.Module.Outputs = 1;
-            Assert.True(Harness.Pump(() => lamp.StateIndex == 1));
-            r.H.Server.Module.Outputs = 0;
-            Assert.True(Harness.Pump(() => lamp.StateIndex == 0));
+            r.Server.Module.Outputs = 1;
+            Assert.True(Pump(() => lamp.StateIndex == 1));
+            r.Server.Module.Outputs = 0;
+            Assert.True(Pump(() => lamp.StateIndex == 0));
         }
     }
 
@@ -364,13 +277,13 @@ public class Mw01Tests
         using (var r = new Rig())
         {
             Control page = r.Show("Alibi");
-            r.H.Server.SetLoad(1, 1.5);
+            r.Server.SetLoad(1, 1.5);
             Click(page, "sbZapisz");
             DataGridView grid = F<DataGridView>(page, "dataView");
-            Assert.True(Harness.Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(w => Convert.ToString(w.Cells[3].Value).StartsWith("1.5"))));
+            Assert.True(Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(w => Convert.ToString(w.Cells[3].Value).StartsWith("1.5"))));
             r.FilePath = Path.ChangeExtension(r.FilePath, ".ali");
             Click(page, "sbSaveToFile");
-            Assert.True(Harness.Pump(() => r.Boxed("EksportAlibi")));
+            Assert.True(Pump(() => r.Boxed("EksportAlibi")));
             Assert.Equal(8 + 65, new FileInfo(r.FilePath).Length);
             Assert.True(r.Comm.SetModulTime("2001\t1\t1\t0\t0\t0"));
             Click(page, "btnTimeSynchro");

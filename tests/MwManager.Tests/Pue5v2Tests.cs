@@ -13,109 +13,43 @@ using MwManager.Manage;
 using MwManager.Parameters;
 using MwManager.Utils;
 using Xunit;
+using static UI;
 
 /// <summary>The MW-04 jobs, driven through PUE5v2_Device's screens as a user would.</summary>
 public class Pue5v2Tests
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-
-    /// <summary>
-    /// The stand-in, a shown form with the weight display, work space and nav bar, and
-    /// PUE5v2_Device connected as FormNew does. Boxes are answered: Yes/No with YesNo, file
-    /// dialogs with FilePath, others OK.
-    /// </summary>
-    sealed class Rig : IDisposable
+    /// <summary>PUE5v2_Device connected as FormNew does, with FormNew's weight display.</summary>
+    sealed class Rig : Screens<PUE5v2_Device>
     {
-        public readonly Harness H;
-        public readonly PUE5v2_Device Device;
         public readonly WeightDisp Disp = new WeightDisp();
-        public DialogResult YesNo = DialogResult.Yes;
-        public string FilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".tmp");
-        readonly Form form = new Form();
-        readonly Timer closer = new Timer { Interval = 30 };
 
-        public Rig(ModuleType type = ModuleType.MW04, bool online = true)
+        public Rig(ModuleType type = ModuleType.MW04, bool online = true) : base(type)
         {
-            H = new Harness(type);
-            ((Timer)typeof(Harness).GetField("closer", Any).GetValue(H)).Stop();
-            H.Server.Module.SoftVersion = "3.10";
-            form.Controls.Add(H.WorkSpace);
-            form.Controls.Add(H.NavBar);
-            form.Controls.Add(Disp);
-            form.Show();
-            closer.Tick += (s, e) => Answer();
-            closer.Start();
-            Device = new PUE5v2_Device(ref H.WorkSpace, online ? H.Interface : new MwManager.Interface.OfflineInterface(), H.NavBar);
+            Server.Module.SoftVersion = "3.10";
+            Form.Controls.Add(Disp);
+            Device = new PUE5v2_Device(ref WorkSpace, online ? Interface : new MwManager.Interface.OfflineInterface(), NavBar);
             Disp.MaxChannel = Device.MaxChannel;
             Disp.ChannelChanged += Device.OnChannelChange;
             Disp.ActChannel = Device.ActChannel;
-            Assert.True(online ? Device.TryConnect() && Device.Initialize(ConnectionModes.ONLINE) : Device.Initialize(ConnectionModes.OFFLINE));
+            Connect(online);
             Disp.Weight = Device;
             Device.RegisterMassRequest(Disp.MassChanged);
-        }
-
-        void Answer()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!f.Modal)
-                    continue;
-                FieldInfo owner = f.GetType().GetFields(Any).FirstOrDefault(x => typeof(CommonDialog).IsAssignableFrom(x.FieldType));
-                if (owner != null)
-                {
-                    object dialog = owner.GetValue(f);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = FilePath;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(dialog, new object[] { null, EventArgs.Empty });
-                    continue;
-                }
-                H.Boxes.Add(Texts(f));
-                f.DialogResult = MessageBoxButtons.YesNo.Equals(f.GetType().GetField("fButs", Any)?.GetValue(f)) ? YesNo : DialogResult.OK;
-                f.Close();
-            }
-        }
-
-        static string Texts(Control c) { return c.Text + "|" + string.Join("|", c.Controls.Cast<Control>().Select(Texts)); }
-
-        /// <summary>Clicks the nav item and returns the page it shows.</summary>
-        public Control Show(string item)
-        {
-            NavBarItem it = H.NavBar.Items.Cast<NavBarItem>().Single(i => i.Name == item);
-            typeof(NavBarControl).GetMethod("RaiseLinkClicked", Any).Invoke(H.NavBar, new object[] { it.Links[0] });
-            return H.WorkSpace.Controls.Cast<Control>().Single(c => c.Visible);
         }
 
         /// <summary>The device's RAM image, read anew.</summary>
         public PUE5v2Params Ram()
         {
             var p = new PUE5v2Params();
-            Assert.True(new Pue5v2Communication(H.Interface).ReadParams(p));
+            Assert.True(new Pue5v2Communication(Interface).ReadParams(p));
             return p;
         }
 
-        public bool Boxed(string key) { return H.Boxes.Any(b => b.Contains(LangMng.GetValue(key))); }
-
-        public void Dispose()
+        public override void Dispose()
         {
-            closer.Dispose();
             Disp.ChannelChanged -= Device.OnChannelChange;
             Device.IsParamsSaved = true;
-            Device.Dispose();
-            form.Dispose();
-            H.Dispose();
-            File.Delete(FilePath);
+            base.Dispose();
         }
-    }
-
-    static T F<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
-
-    static void Click(object o, string name) { typeof(Control).GetMethod("OnClick", Any).Invoke(F<Control>(o, name), new object[] { EventArgs.Empty }); }
-
-    /// <summary>Types the text into the editor and leaves it.</summary>
-    static void Type(object o, string name, string text)
-    {
-        TextEdit e = F<TextEdit>(o, name);
-        ((TextBox)typeof(TextEdit).GetField("Box", Any).GetValue(e)).Text = text;
-        typeof(TextEdit).GetMethod("OnValidated", Any).Invoke(e, new object[] { EventArgs.Empty });
     }
 
     [Theory]
@@ -130,7 +64,7 @@ public class Pue5v2Tests
             var groups = new[] { "nvgParams", "nvgParams", "nvgParams", "nvgParams", "nvgCommunication", "nvgInOut", "nvgInOut", "nvgDosing", "nvgDosing" };
             for (int i = 0; i < items.Length; i++)
             {
-                NavBarGroup g = r.H.NavBar.Groups.Cast<NavBarGroup>().Single(x => x.Name == groups[i]);
+                NavBarGroup g = r.NavBar.Groups.Cast<NavBarGroup>().Single(x => x.Name == groups[i]);
                 NavBarItem it = g.ItemLinks.Cast<NavBarItemLink>().SingleOrDefault(l => l.Item.Name == items[i])?.Item;
                 if (items[i] == "AdcInfo" && type == ModuleType.MW04)
                 {
@@ -143,8 +77,8 @@ public class Pue5v2Tests
             r.Device.LanguageChanged();
             r.Device.CommunicationStop();
             r.Device.Dispose();
-            Assert.Empty(r.H.NavBar.Items);
-            Assert.Empty(r.H.WorkSpace.Controls);
+            Assert.Empty(r.NavBar.Items);
+            Assert.Empty(r.WorkSpace.Controls);
         }
     }
 
@@ -182,11 +116,11 @@ public class Pue5v2Tests
         using (var r = new Rig())
         {
             Channel(r, 2);
-            r.H.Server.SetLoad(2, 2.0);
+            r.Server.SetLoad(2, 2.0);
             Control page = r.Show("UserSet");
             Click(page, "sbWyznaczWspKalPunkt");
             Assert.True(r.Boxed("ProcesWyznaczaniaWK") && !r.Device.IsParamsSaved);
-            Assert.Equal(0, r.H.Server.Module.Net(2), 3);
+            Assert.Equal(0, r.Server.Module.Net(2), 3);
         }
     }
 
@@ -196,11 +130,11 @@ public class Pue5v2Tests
         using (var r = new Rig(ModuleType.MW04M))
         {
             Control page = r.Show("FactorySet");
-            r.H.Server.SetLoad(1, 2.0);
+            r.Server.SetLoad(1, 2.0);
             Click(page, "btnWyznaczWspKalPunkt");
-            Assert.Equal(0, r.H.Server.Module.Net(1), 3);
+            Assert.Equal(0, r.Server.Module.Net(1), 3);
             Assert.True(r.Boxed("ProcesWyznaczaniaWK"));
-            r.H.Boxes.Clear();
+            r.Boxes.Clear();
             Click(page, "btnWyznaczWspKalGlob");
             Assert.True(r.Boxed("ProcesWyznaczaniaWK") && !r.Device.IsParamsSaved);
         }
@@ -231,11 +165,11 @@ public class Pue5v2Tests
             Channel(r, 2);
             Control page = r.Show("FactorySet");
             Type(page, "txtProg1", "2");
-            r.H.Server.SetLoad(2, 1.9);
+            r.Server.SetLoad(2, 1.9);
             Click(page, "btnLine1");
-            var comm = new Pue5v2Communication(r.H.Interface);
+            var comm = new Pue5v2Communication(r.Interface);
             var lin = new BaseLinearity();
-            Assert.True(Harness.Pump(() => comm.SetChannel(2) && comm.ReadLinearity(lin) && Math.Abs(lin.odchylka_1 - 0.1f) < 0.001f));
+            Assert.True(Pump(() => comm.SetChannel(2) && comm.ReadLinearity(lin) && Math.Abs(lin.odchylka_1 - 0.1f) < 0.001f));
             Assert.Equal(2f, lin.prog_1);
         }
     }
@@ -265,16 +199,16 @@ public class Pue5v2Tests
         using (var r = new Rig(ModuleType.MW04M))
         {
             r.Show("AdcInfo");
-            r.H.Server.SetLoad(3, 1.5);
+            r.Server.SetLoad(3, 1.5);
             Control page = r.Show("ComboSet");
             var tile = MwManager.GUI.Controls.MwControls.PUE5v2Combo4in1v2.klocki[2];
-            Assert.True(Harness.Pump(() => MwManager.GUI.Controls.MwControls.PUE5v2Combo4in1v2.mass3?.netto == 1.5f));
+            Assert.True(Pump(() => MwManager.GUI.Controls.MwControls.PUE5v2Combo4in1v2.mass3?.netto == 1.5f));
             Click(tile, "sbZero");
-            Assert.Equal(0, r.H.Server.Module.Net(3), 3);
-            r.H.Server.SetLoad(3, 2.5);
+            Assert.Equal(0, r.Server.Module.Net(3), 3);
+            r.Server.SetLoad(3, 2.5);
             Click(tile, "sbTare");
-            Assert.Equal(0, r.H.Server.Module.Net(3), 3);
-            Assert.Equal(1.0, r.H.Server.Module.Net(3) + 1.0, 3);
+            Assert.Equal(0, r.Server.Module.Net(3), 3);
+            Assert.Equal(1.0, r.Server.Module.Net(3) + 1.0, 3);
         }
     }
 
@@ -302,8 +236,8 @@ public class Pue5v2Tests
             fi.EditValue = ((string[])fi.Properties.DataSource)[2];
             Assert.Equal(2, r.Ram().f_wejscie[0]);
             Control state = r.Show("IOItem");
-            typeof(Control).GetMethod("OnClick", Any).Invoke(F<Control>(state, "lOut2"), new object[] { EventArgs.Empty });
-            Assert.True(Harness.Pump(() => r.H.Server.Module.Outputs == 2));
+            Click(state, "lOut2");
+            Assert.True(Pump(() => r.Server.Module.Outputs == 2));
         }
     }
 
@@ -351,7 +285,7 @@ public class Pue5v2Tests
             System.Windows.Forms.PaintEventHandler open = (s, e) => shown = s;
             MwManager.MwControls.PUE5v2FactoryParams.WyswietlDotykInterface += open;
             MwManager.MwControls.PUE5v2FactoryParams.PaintNumericKeyboard1 += open;
-            var close = (EventHandler)typeof(FormNew).GetField("refreshWindowInterface", Any).GetValue(null);
+            var close = (EventHandler)typeof(FormNew).GetField("refreshWindowInterface", Any | BindingFlags.Static).GetValue(null);
             MwManager.GUI.Controls.AppControls.Configuration.DOTYK = true;
             try
             {

@@ -6,80 +6,50 @@ using DeviceStandIn;
 using MwManager.GUI;
 using MwManager.Utils;
 using Xunit;
+using static UI;
 
 /// <summary>
 /// The program's main window, started as Program does, with its connection settings
 /// (ConDevSet.ini beside the program) pointing at a device stand-in on this machine.
+/// Every box is answered OK unless YesNo is changed.
 /// </summary>
-sealed class Shell : IDisposable
+sealed class Shell : StandIn
 {
-    public readonly Server Server;
     public readonly FormNew Form;
-    readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
-    public readonly System.Collections.Generic.List<string> Boxes = new System.Collections.Generic.List<string>();
-    public Func<Form, DialogResult> Answer = f => DialogResult.OK;
 
     public static string Ini => Path.Combine(Application.StartupPath, "ConDevSet.ini");
 
-    public Shell(ModuleType type, string bus = "1", string devType = null)
+    public Shell(ModuleType type, string bus = "1", string devType = null) : base(type)
     {
-        Server = new Server(new DeviceStandIn.Module(type), 0);
-        Server.Start();
-        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Log"));
+        YesNo = DialogResult.OK;
         File.WriteAllText(Ini, "[Connection]\nDevType=" + (devType ?? (type == ModuleType.MW04 ? "MW04" : "MW01")) + "\nBus=" + bus
             + "\nIPAdress=127.0.0.1\nTCPport=" + Server.Port + "\n");
         Form = new FormNew();
         Form.Show();
-        closer.Tick += (s, e) => CloseBoxes();
-        closer.Start();
         Pump(() => false, 300);
     }
 
-    void CloseBoxes()
-    {
-        foreach (Form f in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-            if (f.Modal)
-            {
-                Boxes.Add(f.GetType().Name + ":" + Texts(f));
-                f.DialogResult = Answer(f);
-            }
-    }
-
-    static string Texts(Control c)
-    {
-        string s = c.Text;
-        foreach (Control child in c.Controls)
-            s += "|" + Texts(child);
-        return s;
-    }
-
-    public T Field<T>(string name) => (T)typeof(FormNew).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(Form);
+    public T Field<T>(string name) => F<T>(Form, name);
     public void Call(string name, params object[] args) => typeof(FormNew).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);
 
-    public static bool Pump(Func<bool> until, int ms = 5000) => Harness.Pump(until, ms);
-
-    public void Dispose()
+    public override void Dispose()
     {
-        closer.Dispose();
         Form.Dispose();
-        Server.Stop();
+        base.Dispose();
     }
 }
 
 public class ShellTests
 {
-    static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
-    /// <summary>Raises the button's Click, as a user's click does.</summary>
-    static void Click(object o, string button) => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>(o, button), new object[] { EventArgs.Empty });
-    static string Status(Shell s, string label) => Get<ToolStripStatusLabel>(s.Form, label).Text;
+    static string Status(Shell s, string label) => F<ToolStripStatusLabel>(s.Form, label).Text;
 
     static void Connect(Shell s)
     {
         s.Call("connectDevice1_TryConnect", s.Form, EventArgs.Empty);
-        Assert.True(Shell.Pump(() => s.Field<object>("device") != null));
+        Assert.True(Pump(() => s.Field<object>("device") != null));
     }
 
-    static MwManager.Weight.Measurement Mass(Shell s) => Get<MwManager.Weight.Measurement>(s.Field<object>("weightDisp1"), "LastMeasurement");
+    static MwManager.Weight.Measurement Mass(Shell s) => F<MwManager.Weight.Measurement>(s.Field<object>("weightDisp1"), "LastMeasurement");
 
     [Fact]
     public void StartsInTheDefaultLanguageAndSavesIt()
@@ -109,13 +79,13 @@ public class ShellTests
             Assert.Contains(s.Server.Module.SoftVersion, Status(s, "tsslSoftVer"));
             Assert.Contains("P-9", Status(s, "tsslSoftVer"));
             s.Server.SetLoad(1, 1.5);
-            Assert.True(Shell.Pump(() => Mass(s) != null && Math.Abs(Mass(s).netto - 1.5f) < 0.001f));
+            Assert.True(Pump(() => Mass(s) != null && Math.Abs(Mass(s).netto - 1.5f) < 0.001f));
             var disp = s.Field<object>("weightDisp1");
             Click(disp, "sbZero");
-            Assert.True(Shell.Pump(() => Math.Abs(Mass(s).netto) < 0.001f));
+            Assert.True(Pump(() => Math.Abs(Mass(s).netto) < 0.001f));
             s.Server.SetLoad(1, 2.0);
             Click(disp, "sbTare");
-            Assert.True(Shell.Pump(() => Math.Abs(Mass(s).tare - 0.5f) < 0.001f && Math.Abs(Mass(s).netto) < 0.001f));
+            Assert.True(Pump(() => Math.Abs(Mass(s).tare - 0.5f) < 0.001f && Math.Abs(Mass(s).netto) < 0.001f));
             Click(disp, "sbInfo");
             Assert.Contains(s.Boxes, b => b.StartsWith("About:"));
             s.Call("connectDevice1_Disconnect", s.Form, EventArgs.Empty);
@@ -131,11 +101,11 @@ public class ShellTests
         {
             Connect(s);
             Assert.Equal(MwManager.Utils.ConnectionModes.OFFLINE, s.Field<MwManager.Device.IDevice>("device").ConnectionMode);
-            Assert.True(Shell.Pump(() => Mass(s) == null, 1000));
+            Assert.True(Pump(() => Mass(s) == null, 1000));
         }
     }
 
-    static object Settings(Shell s) => Get<object>(Get<object>(s.Form, "connectDevice1"), "interfaceSettings1");
+    static object Settings(Shell s) => F<object>(F<object>(s.Form, "connectDevice1"), "interfaceSettings1");
 
     [Fact]
     public void ConnectionSettingsAreSavedAndLoadedBack()
@@ -143,27 +113,27 @@ public class ShellTests
         using (var s = new Shell(ModuleType.MW01))
         {
             var settings = Settings(s);
-            var rs = Get<object>(settings, "rsSettings1");
-            Get<DevExpress.XtraEditors.LookUpEdit>(rs, "cmbSzybkosc").ItemIndex = 6;
-            var rs485 = Get<object>(settings, "rs485Settings1");
-            Get<DevExpress.XtraEditors.LookUpEdit>(rs485, "cmbSzybkosc").ItemIndex = 5;
-            Get<DevExpress.XtraEditors.SpinEdit>(rs485, "seAdres").EditValue = 7;
+            var rs = F<object>(settings, "rsSettings1");
+            F<DevExpress.XtraEditors.LookUpEdit>(rs, "cmbSzybkosc").ItemIndex = 6;
+            var rs485 = F<object>(settings, "rs485Settings1");
+            F<DevExpress.XtraEditors.LookUpEdit>(rs485, "cmbSzybkosc").ItemIndex = 5;
+            F<DevExpress.XtraEditors.SpinEdit>(rs485, "seAdres").EditValue = 7;
             var ini = new IniFile(Shell.Ini);
-            Get<object>(settings, "rsSettings1").GetType().GetMethod("SaveSettings").Invoke(rs, new object[] { ini });
+            F<object>(settings, "rsSettings1").GetType().GetMethod("SaveSettings").Invoke(rs, new object[] { ini });
             rs485.GetType().GetMethod("SaveSettings").Invoke(rs485, new object[] { ini });
-            Get<DevExpress.XtraEditors.TextEdit>(Get<object>(settings, "ethernetSettings1"), "teAddress").EditValue = "127.0.0.2";
-            Get<object>(s.Form, "connectDevice1").GetType().GetMethod("SaveSettings").Invoke(Get<object>(s.Form, "connectDevice1"), null);
+            F<DevExpress.XtraEditors.TextEdit>(F<object>(settings, "ethernetSettings1"), "teAddress").EditValue = "127.0.0.2";
+            F<object>(s.Form, "connectDevice1").GetType().GetMethod("SaveSettings").Invoke(F<object>(s.Form, "connectDevice1"), null);
         }
         Assert.Equal("6", new IniFile(Shell.Ini).IniReadValue("Connection", "Speed"));
         var form = new FormNew();
         try
         {
-            var settings = Get<object>(Get<object>(form, "connectDevice1"), "interfaceSettings1");
-            Assert.Equal(6, Get<DevExpress.XtraEditors.LookUpEdit>(Get<object>(settings, "rsSettings1"), "cmbSzybkosc").ItemIndex);
-            Assert.Equal(5, Get<DevExpress.XtraEditors.LookUpEdit>(Get<object>(settings, "rs485Settings1"), "cmbSzybkosc").ItemIndex);
-            Assert.Equal("7", Get<DevExpress.XtraEditors.SpinEdit>(Get<object>(settings, "rs485Settings1"), "seAdres").EditValue.ToString());
-            Assert.Equal("127.0.0.2", Get<DevExpress.XtraEditors.TextEdit>(Get<object>(settings, "ethernetSettings1"), "teAddress").EditValue);
-            Assert.Equal(MwManager.GUI.InterfaceEnum.TCP, ((MwManager.GUI.ConnectDevice)Get<object>(form, "connectDevice1")).InterfaceType);
+            var settings = F<object>(F<object>(form, "connectDevice1"), "interfaceSettings1");
+            Assert.Equal(6, F<DevExpress.XtraEditors.LookUpEdit>(F<object>(settings, "rsSettings1"), "cmbSzybkosc").ItemIndex);
+            Assert.Equal(5, F<DevExpress.XtraEditors.LookUpEdit>(F<object>(settings, "rs485Settings1"), "cmbSzybkosc").ItemIndex);
+            Assert.Equal("7", F<DevExpress.XtraEditors.SpinEdit>(F<object>(settings, "rs485Settings1"), "seAdres").EditValue.ToString());
+            Assert.Equal("127.0.0.2", F<DevExpress.XtraEditors.TextEdit>(F<object>(settings, "ethernetSettings1"), "teAddress").EditValue);
+            Assert.Equal(MwManager.GUI.InterfaceEnum.TCP, ((MwManager.GUI.ConnectDevice)F<object>(form, "connectDevice1")).InterfaceType);
         }
         finally { form.Dispose(); }
     }
@@ -176,10 +146,10 @@ public class ShellTests
             Connect(s);
             var device = s.Field<MwManager.Device.IDevice>("device");
             device.IsParamsSaved = false;
-            s.Answer = f => DialogResult.Cancel;
+            s.YesNo = DialogResult.Cancel;
             s.Call("connectDevice1_Disconnect", s.Form, EventArgs.Empty);
             Assert.NotNull(s.Field<object>("device"));
-            s.Answer = f => DialogResult.No;
+            s.YesNo = DialogResult.No;
             s.Form.Close();
             Assert.Contains(s.Boxes, b => b.Contains(MwManager.Manage.LangMng.GetValue("ParamsNotSaved")));
             Assert.Null(s.Field<object>("device"));
@@ -194,7 +164,7 @@ public class ShellTests
             Connect(s);
             int port = s.Server.Port;
             Server again = null;
-            s.Answer = f =>
+            s.Hold = f =>
             {
                 if (f is ConnectionLost)
                 {
@@ -202,12 +172,12 @@ public class ShellTests
                     again = new Server(new DeviceStandIn.Module(ModuleType.MW01), port);
                     again.Start();
                 }
-                return f.DialogResult;
+                return false;
             };
             s.Server.Stop();
             try
             {
-                Assert.True(Shell.Pump(() => again != null && s.Field<object>("device") != null && s.Form.Enabled, 15000));
+                Assert.True(Pump(() => again != null && s.Field<object>("device") != null && s.Form.Enabled, 15000));
                 Assert.EndsWith(" PRJ215 MW01", s.Form.Text);
             }
             finally { again?.Stop(); }
@@ -220,15 +190,15 @@ public class ShellTests
         File.Delete("config.xml");
         using (var s = new Shell(ModuleType.MW01))
         {
-            var chose = Get<ChoseLanguage>(Get<object>(s.Form, "lang1"), "choseLanguage1");
+            var chose = F<ChoseLanguage>(F<object>(s.Form, "lang1"), "choseLanguage1");
             chose.SelectItem("English");
             Assert.Equal("en.lng", MwManager.Manage.LangMng.CurrentLanguage);
-            Assert.Equal("Connect", Get<Control>(Get<object>(s.Form, "connectDevice1"), "sbPolacz").Text);
+            Assert.Equal("Connect", F<Control>(F<object>(s.Form, "connectDevice1"), "sbPolacz").Text);
         }
         using (var s = new Shell(ModuleType.MW01))
         {
             Assert.Equal("en.lng", MwManager.Manage.LangMng.CurrentLanguage);
-            Get<ChoseLanguage>(Get<object>(s.Form, "lang1"), "choseLanguage1").SelectItem("Polski");
+            F<ChoseLanguage>(F<object>(s.Form, "lang1"), "choseLanguage1").SelectItem("Polski");
         }
     }
 
@@ -238,8 +208,8 @@ public class ShellTests
         File.Delete("config.xml");
         using (var s = new Shell(ModuleType.MW01))
         {
-            var conf = Get<object>(s.Form, "configuration1");
-            Get<DevExpress.XtraEditors.CheckEdit>(conf, "ceTryConnect").Checked = true;
+            var conf = F<object>(s.Form, "configuration1");
+            F<DevExpress.XtraEditors.CheckEdit>(conf, "ceTryConnect").Checked = true;
             Click(conf, "sbZastosuj");
         }
         try
@@ -247,7 +217,7 @@ public class ShellTests
             var config = new Config<AppSettings>();
             Assert.True(config.Read() && config.Data.TryConnectOnBoot);
             using (var s = new Shell(ModuleType.MW01))
-                Assert.True(Shell.Pump(() => s.Field<object>("device") != null));
+                Assert.True(Pump(() => s.Field<object>("device") != null));
         }
         finally { File.Delete("config.xml"); }
     }
@@ -259,12 +229,11 @@ public class ShellTests
         {
             Connect(s);
             var device = s.Field<MwManager.Device.IDevice>("device");
-            string key = "9999";
-            s.Answer = f => { foreach (Control c in f.Controls) if (c is TextBox) c.Text = key; return DialogResult.OK; };
+            s.Key = "9999";
             var ctrlShiftM = new KeyEventArgs(Keys.M | Keys.Control | Keys.Shift);
             s.Call("FormNew_KeyDown", s.Form, ctrlShiftM);
             Assert.Equal(UserPerm.SIMPLE, device.PermLevel);
-            key = s.Server.Module.ServiceKey;
+            s.Key = s.Server.Module.ServiceKey;
             s.Call("FormNew_KeyDown", s.Form, ctrlShiftM);
             Assert.Equal(UserPerm.GOD, device.PermLevel);
         }
@@ -279,7 +248,7 @@ public class ShellTests
             Click(s.Field<object>("weightDisp1"), "sbCh3o4");
             Assert.Equal(3, s.Field<MwManager.Device.IDevice>("device").ActChannel);
             s.Server.SetLoad(3, 0.75);
-            Assert.True(Shell.Pump(() => Mass(s) != null && Math.Abs(Mass(s).netto - 0.75f) < 0.001f));
+            Assert.True(Pump(() => Mass(s) != null && Math.Abs(Mass(s).netto - 0.75f) < 0.001f));
         }
     }
 
@@ -288,7 +257,7 @@ public class ShellTests
     {
         using (var s = new Shell(ModuleType.MW01, "0"))
         {
-            Get<DevExpress.XtraEditors.LookUpEdit>(Get<object>(Settings(s), "rsSettings1"), "cmbPorts").EditValue = "COM7";
+            F<DevExpress.XtraEditors.LookUpEdit>(F<object>(Settings(s), "rsSettings1"), "cmbPorts").EditValue = "COM7";
             s.Call("connectDevice1_TryConnect", s.Form, EventArgs.Empty);
             Assert.Null(s.Field<object>("device"));
             Assert.Contains(s.Boxes, b => Array.Exists(new[] { "AlreadyOpened", "WrongProperties", "AccessDenied", "OtherPortException" },
