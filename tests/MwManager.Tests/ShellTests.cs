@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DeviceStandIn;
@@ -102,6 +103,21 @@ public class ShellTests
             Connect(s);
             Assert.Equal(MwManager.Utils.ConnectionModes.OFFLINE, s.Field<MwManager.Device.IDevice>("device").ConnectionMode);
             Assert.True(Pump(() => Mass(s) == null, 1000));
+        }
+    }
+
+    [Fact]
+    public void ConnectsAnMwmhThroughFormNewsOwnConnect()
+    {
+        using (var s = new Shell(ModuleType.MWMH))
+        {
+            var param = new MwManager.Parameters.EthernetParam { address = "127.0.0.1", Port = s.Server.Port };
+            s.Call("ConnectDevice", MwManager.Device.DeviceType.MWMH, MwManager.GUI.InterfaceEnum.TCP, param);
+            Assert.IsType<MwManager.Device.MWMH_Device>(s.Field<object>("device"));
+            Assert.EndsWith(" PRJ368 MWMH", s.Form.Text);
+            Assert.Contains(s.Field<DevExpress.XtraNavBar.NavBarControl>("navBarMenu").Items.Cast<DevExpress.XtraNavBar.NavBarItem>(), i => i.Name == "UserSet");
+            s.Server.SetLoad(1, 0.5);
+            Assert.True(Pump(() => Mass(s) != null && Math.Abs(Mass(s).netto - 0.5f) < 0.001f));
         }
     }
 
