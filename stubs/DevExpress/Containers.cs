@@ -2,7 +2,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Windows.Forms.Layout;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -55,10 +57,11 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>Click is raised before the button's Checked changes, as the real control does.</summary>
         protected override void OnClick(EventArgs e)
         {
-            Checked = GroupIndex < 0 ? !Checked : true;
             base.OnClick(e);
+            Checked = GroupIndex < 0 ? !Checked : true;
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -135,6 +138,33 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             Invalidate();
+        }
+
+        LayoutEngine layout;
+
+        /// <summary>
+        /// Mono centres a child anchored neither Top nor Bottom by DisplayRectangle.Height, but measures
+        /// its distance from DisplayRectangle.Bottom, so under the caption each move of such a child was
+        /// partly undone by the next layout. Measured from the height, it stays where it is put, as on .NET.
+        /// </summary>
+        public override LayoutEngine LayoutEngine => layout ?? (layout = new CaptionLayout(base.LayoutEngine));
+
+        sealed class CaptionLayout : LayoutEngine
+        {
+            static readonly FieldInfo distBottom = typeof(Control).GetField("dist_bottom", BindingFlags.NonPublic | BindingFlags.Instance);
+            readonly LayoutEngine engine;
+
+            public CaptionLayout(LayoutEngine engine) { this.engine = engine; }
+
+            public override bool Layout(object container, LayoutEventArgs e) => engine.Layout(container, e);
+
+            public override void InitLayout(object child, BoundsSpecified specified)
+            {
+                engine.InitLayout(child, specified);
+                var c = (Control)child;
+                if (c.Parent is GroupControl g && (c.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == 0 && (specified & (BoundsSpecified.Y | BoundsSpecified.Height)) != 0)
+                    distBottom.SetValue(c, (int)distBottom.GetValue(c) - g.DisplayRectangle.Y);
+            }
         }
     }
 

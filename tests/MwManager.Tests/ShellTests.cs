@@ -96,6 +96,22 @@ public class ShellTests
     }
 
     [Fact]
+    public void TheMw04ButtonChoosesMw04AndItConnects()
+    {
+        using (var s = new Shell(ModuleType.MW04, devType: "MW01"))
+        {
+            var chose = F<ChoseDevice>(s.Field<object>("connectDevice1"), "choseDevice1");
+            int changed = 0;
+            chose.SelectedDeviceChanged += (o, e) => changed++;
+            Click(chose, "cbPUE5v2");
+            Assert.Equal(MwManager.Device.DeviceType.MW04, chose.SelectedDevice);
+            Assert.Equal(1, changed);
+            Connect(s);
+            Assert.EndsWith(" MW-04", s.Form.Text);
+        }
+    }
+
+    [Fact]
     public void ConnectsOffline()
     {
         using (var s = new Shell(ModuleType.MW01, "3"))
@@ -122,6 +138,34 @@ public class ShellTests
     }
 
     static object Settings(Shell s) => F<object>(F<object>(s.Form, "connectDevice1"), "interfaceSettings1");
+
+    [Fact]
+    public void InTouchModeTheInterfaceListIsPickedFromTheTouchPicker()
+    {
+        using (var s = new Shell(ModuleType.MW04))
+        {
+            var touch = F<DevExpress.XtraEditors.CheckEdit>(s.Field<object>("configuration1"), "checkEdit1");
+            touch.Checked = true;
+            try
+            {
+                var combo = F<MwManager.MwControls.CustomConfigurationLookUpEdit>(Settings(s), "cmbInterface");
+                Assert.True(Pump(() => combo.IsTouch));
+                foreach (string button in new[] { "Offline", "Exit" })
+                {
+                    Click(combo, "touchButton");
+                    var picker = s.Form.Controls.OfType<MwManager.GUI.InterfaceControls.TouchInterface>().Single();
+                    Pump(() => false, 200);
+                    if (button == "Exit")
+                        Click(picker, "simpleButton1");
+                    else
+                        typeof(Control).GetMethod("OnClick", Any).Invoke(F<DevExpress.XtraEditors.SimpleButton[]>(picker, "simpleButtonTab").Single(b => b.Text == button), new object[] { EventArgs.Empty });
+                    Assert.Equal("Offline", combo.Text);
+                    Assert.DoesNotContain(s.Form.Controls.Cast<Control>(), c => c == picker);
+                }
+            }
+            finally { touch.Checked = false; }
+        }
+    }
 
     [Fact]
     public void ConnectionSettingsAreSavedAndLoadedBack()

@@ -1207,7 +1207,6 @@ namespace MwManager.GUI
             if(!oknoDotykInterface){
             touchInterface1 = new TouchInterface();
 
-            Controls.Add(touchInterface1);
             // Width is 60 % of the header and centered. A 894 px header gives a width of 536 and
             // Left = (894 - 536) / 2 = 179.
             touchInterface1.Left = (panelControl1.Width - panelControl1.Width * 60 / 100) / 2;
@@ -1216,6 +1215,8 @@ namespace MwManager.GUI
             // Vertically centered over the weight strip plus workspace height.
             touchInterface1.Top = (weightDisp1.sbCh1o4.Height + panelWorkSpace.Height) / 2 - touchInterface1.Height/2;
             touchInterface1.plusButtons(sender);
+            // Added after plusButtons, so its buttons exist before the first paint.
+            Controls.Add(touchInterface1);
             touchInterface1.BringToFront();
             touchInterface1.Show();
 
