@@ -224,10 +224,12 @@ public class ShellTests
             Connect(s);
             int port = s.Server.Port;
             Server again = null;
+            string offered = null;
             s.Hold = f =>
             {
                 if (f is ConnectionLost)
                 {
+                    offered = string.Join(",", f.Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Select(b => b.Tag));
                     Click(f, "sbReconnect");
                     again = new Server(new DeviceStandIn.Module(ModuleType.MW01), port);
                     again.Start();
@@ -239,6 +241,7 @@ public class ShellTests
             {
                 Assert.True(Pump(() => again != null && s.Field<object>("device") != null && s.Form.Enabled, 15000));
                 Assert.EndsWith(" PRJ215 MW01", s.Form.Text);
+                Assert.Equal("Reconnect,ShowOptions,AppClose", offered);
             }
             finally { again?.Stop(); }
         }

@@ -8,9 +8,10 @@ using MwManager.Manage;
 namespace MwManager.GUI
 {
     /// <summary>
-    /// Shown by FormNew when the link to the module breaks. Each button closes the dialog with
-    /// DialogResult.OK and leaves its choice in ResultAction; closing the window any other way
-    /// returns Cancel, which FormNew treats as closing the application.
+    /// Shown by FormNew when the link to the module breaks; it offers only the choices FormNew
+    /// handles. Each button closes the dialog with DialogResult.OK and leaves its choice in
+    /// ResultAction; closing the window any other way returns Cancel, which FormNew treats as
+    /// closing the application.
     /// </summary>
     public class ConnectionLost : Form
     {
@@ -20,7 +21,6 @@ namespace MwManager.GUI
         private LabelControl lblParams;
         private SimpleButton sbReconnect;
         private SimpleButton sbShowOptions;
-        private SimpleButton sbDisconnect;
         private SimpleButton sbAppClose;
 
         public ConnectionLost()
@@ -49,7 +49,6 @@ namespace MwManager.GUI
             lblParams.Text = LangMng.GetValue("ParamsNotSavedLost");
             sbReconnect.Text = LangMng.GetValue("sbReconnect");
             sbShowOptions.Text = LangMng.GetValue("navBarItem1");
-            sbDisconnect.Text = LangMng.GetValue("sbRozlacz");
             sbAppClose.Text = LangMng.GetValue("Exit");
         }
 
@@ -95,9 +94,8 @@ namespace MwManager.GUI
             this.Controls.Add(this.lblParams);
             this.sbReconnect = NewButton(Result.Reconnect, 100);
             this.sbShowOptions = NewButton(Result.ShowOptions, 142);
-            this.sbDisconnect = NewButton(Result.Disconnect, 184);
-            this.sbAppClose = NewButton(Result.AppClose, 226);
-            this.ClientSize = new Size(394, 274);
+            this.sbAppClose = NewButton(Result.AppClose, 184);
+            this.ClientSize = new Size(394, 232);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

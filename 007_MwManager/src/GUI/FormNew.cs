@@ -473,8 +473,6 @@ namespace MwManager.GUI
                     switch (ConnLostFrm.ResultAction)
                     {
                         case Result.Disconnect:
-                            this.Enabled = true;
-                            Disconnect();
                             break;
                         case Result.ConnectOther:
                             break;
