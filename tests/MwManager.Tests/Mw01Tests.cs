@@ -294,6 +294,28 @@ public class Mw01Tests
     }
 
     [Fact]
+    public void AlibiStoresAMassAgainAfterTheParametersAreSavedToFram()
+    {
+        using (var r = new Rig())
+        {
+            Control alibi = r.Show("Alibi");
+            DataGridView grid = F<DataGridView>(alibi, "dataView");
+            r.Server.SetLoad(1, 1.5);
+            Click(alibi, "sbZapisz");
+            Control user = r.Show("UserSet");
+            F<LookUpEdit>(user, "cmbFiltrMedianowy").ItemIndex = 3;
+            Click(user, "sbZapisz");
+            Assert.True(r.Device.IsParamsSaved);
+            r.Show("Alibi");
+            Assert.True(F<SimpleButton>(alibi, "sbZapisz").Enabled);
+            r.Server.SetLoad(1, 2.5);
+            Click(alibi, "sbZapisz");
+            Assert.True(Pump(() => new[] { "1.5", "2.5" }.All(m => grid.Rows.Cast<DataGridViewRow>().Any(w => Convert.ToString(w.Cells[3].Value).StartsWith(m)))));
+            Assert.Equal(2, F<System.Collections.Generic.List<byte[]>>(r.Server.Module, "alibi").Count);
+        }
+    }
+
+    [Fact]
     public void AllParametersSavedToAFileLoadedBackOnlineAndOfflineButNotFromANewerVersion()
     {
         string path;

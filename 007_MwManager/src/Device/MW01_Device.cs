@@ -153,7 +153,8 @@ namespace MwManager.Device
         }
 
         /// <summary>
-        /// Pushed to the parameter screens and the dosing screen (true clears their red marks).
+        /// Pushed to the parameter screens and the dosing screen (true clears their red marks); not
+        /// to the alibi page, whose sbZapisz stores the mass rather than unsaved edits.
         /// </summary>
         public override bool IsParamsSaved
         {
@@ -162,7 +163,8 @@ namespace MwManager.Device
             {
                 paramsSaved = value;
                 foreach (BaseParamControl page in paramPages)
-                    page.IsParamsSaved = value;
+                    if (page != alibi)
+                        page.IsParamsSaved = value;
                 if (dosing != null)
                     dosing.IsParamsSaved = value;
             }
