@@ -349,6 +349,27 @@ public class Mw01Tests
     }
 
     [Fact]
+    public void AFileIndexEqualToItsListsLengthIsSkippedAndTheRestApplied()
+    {
+        using (var r = new Rig())
+        {
+            Control page = r.Show("UserSet");
+            LookUpEdit median = F<LookUpEdit>(page, "cmbFiltrMedianowy"), average = F<LookUpEdit>(page, "cmbFiltrSredniejK");
+            int medianIndex = median.ItemIndex, averageIndex = (average.ItemIndex + 1) % (average.Properties.DataSource as string[]).Length;
+            Click(page, "sbSaveToFile");
+            var file = new IniFile(r.FilePath);
+            file.IniWriteValue("USER", "004", (median.Properties.DataSource as string[]).Length.ToString());
+            file.IniWriteValue("USER", "005", averageIndex.ToString());
+            Click(page, "sbRead");
+            Assert.False(r.Boxed("ReadFailed"));
+            Assert.Equal(medianIndex, median.ItemIndex);
+            Assert.Equal(averageIndex, average.ItemIndex);
+            Assert.Equal(averageIndex, r.Ram().Zakres_filtru_sredniej_kroczacej);
+            Assert.True(F<SimpleButton>(page, "sbZapisz").Enabled);
+        }
+    }
+
+    [Fact]
     public void FirmwareSentThroughTheConnectedModuleFromTheBootloaderPage()
     {
         using (var r = new Rig())

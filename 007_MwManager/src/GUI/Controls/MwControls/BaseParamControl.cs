@@ -187,7 +187,7 @@ namespace MwManager.GUI.Controls.MwControls
                 if (read_string != String.Empty)
                     if (Int32.TryParse(read_string, out read_int))
                         if (read_int >=0)
-                            if((editor.Properties.DataSource as string[]).Length >= read_int)
+                            if((editor.Properties.DataSource as string[]).Length > read_int)
                                 if (read_int != editor.ItemIndex)
                                     {
                                         editor.ItemIndex = read_int;
