@@ -112,6 +112,14 @@ public class ShellTests
     }
 
     [Fact]
+    public void TheSkinAssembliesGiveTheFourSkinsTheProgramNames()
+    {
+        foreach (Type t in new[] { typeof(DevExpress.UserSkins.SkinProject1), typeof(DevExpress.UserSkins.SkinProject2), typeof(DevExpress.UserSkins.SkinProject3), typeof(DevExpress.UserSkins.SkinProject4) })
+            DevExpress.Skins.SkinManager.Default.RegisterAssembly(t.Assembly);
+        Assert.Equal(new[] { "MySkin_Caramel1", "MySkin_Caramel2", "MySkin_Caramel3", "MySkin_Lilian1" }, DevExpress.Skins.SkinManager.Default.RegisteredSkins.OrderBy(n => n));
+    }
+
+    [Fact]
     public void ConnectsOffline()
     {
         using (var s = new Shell(ModuleType.MW01, "3"))

@@ -16,7 +16,7 @@ namespace MwManager.Utils {
         }
 
         /// <summary>
-        /// Maps a list position to a unit; any index outside 0 to 5 gives None.
+        /// Maps a list position to a unit; any index outside 0 to 5 gives Undefined.
         /// </summary>
         public static Zalvolia.Measurment.MassUnitId UnitFromList(int id) {
             switch (id) {
