@@ -267,6 +267,13 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        /// <summary>A text from code that an item shows selects that item; one that no item shows changes nothing.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set { if (Items == null || IndexOf(value) >= 0) base.Text = value; }
+        }
+
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();

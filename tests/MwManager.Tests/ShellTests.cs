@@ -176,6 +176,31 @@ public class ShellTests
     }
 
     [Fact]
+    public void InTouchModeAPortFromTheKeypadKeepsTheTcpPanel()
+    {
+        using (var s = new Shell(ModuleType.MW04))
+        {
+            var touch = F<DevExpress.XtraEditors.CheckEdit>(s.Field<object>("configuration1"), "checkEdit1");
+            touch.Checked = true;
+            try
+            {
+                var combo = F<MwManager.MwControls.CustomConfigurationLookUpEdit>(Settings(s), "cmbInterface");
+                var ethernet = F<Control>(Settings(s), "ethernetSettings1");
+                Assert.True(Pump(() => combo.IsTouch));
+                Assert.Equal("TCP/IP", combo.Text);
+                Click(ethernet, "sePort");
+                var keypad = s.Form.Controls.OfType<MwManager.GUI.Forms.Controls.NumericKeyboard>().Single();
+                F<DevExpress.XtraEditors.TextEdit>(keypad, "textEdit1").Text = "4009";
+                typeof(Control).GetMethod("OnClick", Any).Invoke(F<DevExpress.XtraEditors.SimpleButton[]>(keypad, "simpleButtonTab").Single(b => b.Text == "Enter"), new object[] { EventArgs.Empty });
+                Assert.Equal("4009", F<DevExpress.XtraEditors.TextEdit>(ethernet, "sePort").Text);
+                Assert.Equal("TCP/IP", combo.Text);
+                Assert.True(ethernet.Visible);
+            }
+            finally { touch.Checked = false; }
+        }
+    }
+
+    [Fact]
     public void ConnectionSettingsAreSavedAndLoadedBack()
     {
         using (var s = new Shell(ModuleType.MW01))
