@@ -34,7 +34,8 @@ static class UI
     }
 
     /// <summary>Raises the control's Click, as a user's click does.</summary>
-    public static void Click(object o, string name) { typeof(Control).GetMethod("OnClick", Any).Invoke(F<Control>(o, name), new object[] { EventArgs.Empty }); }
+    public static void Click(object o, string name) { Click(F<Control>(o, name)); }
+    public static void Click(Control c) { typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty }); }
 
     /// <summary>Types the text into the editor and leaves it.</summary>
     public static void Type(object o, string name, string text)

@@ -166,7 +166,7 @@ public class ShellTests
                     if (button == "Exit")
                         Click(picker, "simpleButton1");
                     else
-                        typeof(Control).GetMethod("OnClick", Any).Invoke(F<DevExpress.XtraEditors.SimpleButton[]>(picker, "simpleButtonTab").Single(b => b.Text == button), new object[] { EventArgs.Empty });
+                        Click(F<DevExpress.XtraEditors.SimpleButton[]>(picker, "simpleButtonTab").Single(b => b.Text == button));
                     Assert.Equal("Offline", combo.Text);
                     Assert.DoesNotContain(s.Form.Controls.Cast<Control>(), c => c == picker);
                 }
@@ -191,7 +191,7 @@ public class ShellTests
                 Click(ethernet, "sePort");
                 var keypad = s.Form.Controls.OfType<MwManager.GUI.Forms.Controls.NumericKeyboard>().Single();
                 F<DevExpress.XtraEditors.TextEdit>(keypad, "textEdit1").Text = "4009";
-                typeof(Control).GetMethod("OnClick", Any).Invoke(F<DevExpress.XtraEditors.SimpleButton[]>(keypad, "simpleButtonTab").Single(b => b.Text == "Enter"), new object[] { EventArgs.Empty });
+                Click(F<DevExpress.XtraEditors.SimpleButton[]>(keypad, "simpleButtonTab").Single(b => b.Text == "Enter"));
                 Assert.Equal("4009", F<DevExpress.XtraEditors.TextEdit>(ethernet, "sePort").Text);
                 Assert.Equal("TCP/IP", combo.Text);
                 Assert.True(ethernet.Visible);
