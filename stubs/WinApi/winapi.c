@@ -1,6 +1,6 @@
 /* Stands in for the Windows API calls that Mono lacks: kernel32's private-profile (INI) functions
-   and gdi32's SelectObject and GetTextMetrics, the latter on the libgdiplus objects that Mono's
-   Graphics.GetHdc() and Font.ToHfont() hand out. */
+   and gdi32's SelectObject, DeleteObject and GetTextMetrics, the latter on the libgdiplus objects
+   that Mono's Graphics.GetHdc() and Font.ToHfont() hand out. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -193,6 +193,12 @@ void *SelectObject(void *hdc, void *obj)
         selected[free_slot].obj = obj;
     }
     return NULL;
+}
+
+/* Mono's Font.ToHfont() hands out the Font's own object, which the Font frees itself. */
+int DeleteObject(void *obj)
+{
+    return obj != NULL;
 }
 
 int GetTextMetrics(void *hdc, TextMetric *tm)

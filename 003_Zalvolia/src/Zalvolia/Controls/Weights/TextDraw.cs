@@ -116,6 +116,9 @@ namespace Zalvolia.Controls.Weights
 		[DllImport("gdi32.dll", CharSet = CharSet.Auto)]
 		private static extern IntPtr SelectObject(IntPtr hdc, IntPtr hObj);
 
+		[DllImport("gdi32.dll")]
+		private static extern bool DeleteObject(IntPtr hObject);
+
 		/// <summary>
 		/// CharSet.Auto here and on GetTextMetrics keeps both on the same character width, so the
 		/// char fields match the layout the call fills.
@@ -149,12 +152,14 @@ namespace Zalvolia.Controls.Weights
 		{
 			Graphics g = this.CreateGraphics();
 			IntPtr hdc = g.GetHdc();
-			IntPtr hfontPrev = SelectObject(hdc, this.Font.ToHfont());
+			IntPtr hfont = this.Font.ToHfont();
+			IntPtr hfontPrev = SelectObject(hdc, hfont);
 
 			TEXTMETRIC txtMtr;
 			GetTextMetrics(hdc, out txtMtr);
 			// The previous font is put back into the DC before the DC is released.
 			SelectObject(hdc, hfontPrev);
+			DeleteObject(hfont);
 			g.ReleaseHdc(hdc);
 			g.Dispose();
 
