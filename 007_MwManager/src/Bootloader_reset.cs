@@ -152,6 +152,7 @@ namespace MwManager
         {
             if (GUI.ChoseDevice.statDevice == Device.DeviceType.MW01)
             {
+                if (Watek_PROGRAMOWANIE != null && Watek_PROGRAMOWANIE.IsAlive) return;
                 // Programming runs on its own thread so the window stays responsive; that thread
                 // closes the port when it ends.
                 if (Otworz_port())
@@ -291,9 +292,9 @@ namespace MwManager
             // than five waiting bytes are enough for the header check below.
             for (int i = 0; i < 80; i++)
             {
-                Port_RS.Read(bufor, 0, Port_RS.BytesToRead);
                 try
                 {
+                    Port_RS.Read(bufor, 0, Port_RS.BytesToRead);
                     Port_RS.Write(Pakiet_boot, 0, Pakiet_boot.Length);
                 }
                 catch
