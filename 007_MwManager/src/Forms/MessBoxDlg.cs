@@ -314,6 +314,7 @@ namespace MwManager.Forms
             msg.Label.AutoSizeMode = LabelAutoSizeMode.Vertical;
             msg.Label.Width = ((msg.panelControl2.Width-msg.panelIcon.Width)*80)/100;
             message = textSize_Checked(message, width);
+            msg.Message = message.Replace("\\n", "\n");
 
             // Splits the free width into three parts: one before the icon, two between icon and
             // label. Example: with panelControl2 500 wide, the label is (500 - 60) * 80 / 100 =
