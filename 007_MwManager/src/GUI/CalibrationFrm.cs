@@ -96,11 +96,13 @@ namespace MwManager.GUI
 				if (this.communication.SwitchToDynamicMode())
 				{
 				    this.CalibrTimer.Stop();
+					this.calibrationStarted = true;
 					this.sbCancel.Enabled = false;
 					DateTime dateTime = DateTime.Now;
 					int num = Utilities.GetSleepingTime(this.parameters_dynamic.FiltrTyp, this.parameters_dynamic.FiltrParametr, double.Parse(ListCollection.lPredkoscPrzetwornikaMW01[(int)this.parameters_dynamic.Probkowanie]));
 					// Waits for the filter settling time while the UI keeps pumping. The timer is
-					// stopped and Cancel disabled, so no tick or close can re-enter this wait.
+					// stopped and Cancel disabled, so no tick can re-enter this wait. A close during
+					// the wait leaves the timer stopped.
 					do
 					{
 						Application.DoEvents();
@@ -113,6 +115,10 @@ namespace MwManager.GUI
 						}
 					}
 					while (true);
+					if (base.IsDisposed || base.DialogResult != DialogResult.None)
+					{
+						return;
+					}
 					this.CalibrTimer.Start();
 					this.sbCancel.Enabled = true;
 					this.calibrationStarted = true;
