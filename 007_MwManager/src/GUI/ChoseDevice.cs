@@ -229,9 +229,12 @@ namespace MwManager.GUI
                 if (cbMw01.Width != 0)
                 {
 
-                    // Scales the current image to 60% of the button, so a 113 by 108 button gives
+                    // Scales the MW-01 image to 60% of the button, so a 113 by 108 button gives
                     // 67 by 64.
-                    cbMw01.Image = new Bitmap(cbMw01.Image, (cbMw01.Width * 60) / 100, (cbPUE5v2.Height * 60) / 100);
+                    Image oldMw01 = cbMw01.Image;
+                    using (Image srcMw01 = Properties.Resources.ModulWagowyMW01)
+                        cbMw01.Image = new Bitmap(srcMw01, (cbMw01.Width * 60) / 100, (cbPUE5v2.Height * 60) / 100);
+                    if (oldMw01 != null) oldMw01.Dispose();
                 }
 
                 // Touch mode splits the panel into three equal buttons; a 410 px panel gives 136
@@ -263,7 +266,13 @@ namespace MwManager.GUI
                 cbMw01.Size = new Size(113, this.panelDevices.Height);
 
 
-                cbPUE5v2.Image = new Bitmap(cbPUE5v2.Image, (cbPUE5v2.Width * 60) / 100, (cbPUE5v2.Height * 60) / 100);
+                if ((cbPUE5v2.Height * 60) / 100 != 0)
+                {
+                    Image oldPue = cbPUE5v2.Image;
+                    using (Image srcPue = Properties.Resources.ModulWagowyMW04)
+                        cbPUE5v2.Image = new Bitmap(srcPue, (cbPUE5v2.Width * 60) / 100, (cbPUE5v2.Height * 60) / 100);
+                    if (oldPue != null) oldPue.Dispose();
+                }
                 cbPUE5v2.Size = new Size(113, this.panelDevices.Height);
                 cbPUE5v2.Left = cbMw01.Left + cbMw01.Width;
 
