@@ -228,11 +228,18 @@ namespace MwManager.GUI.Controls.AppControls
                 checkEdit1.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             }
 
+            Image OldImage = simpleButton1.Image;
             Image TempImage = MwManager.Properties.Resources.FuncKeyb;
             simpleButton1.Image = TempImage;
             // Scales the keyboard icon to 80% of the button. For example, 150x40 gives 120x32.
             Bitmap img1 = new Bitmap(simpleButton1.Width * 80 / 100, simpleButton1.Height * 80 / 100);
             simpleButton1.Image = new Bitmap(simpleButton1.Image, img1.Width, img1.Height);
+            img1.Dispose();
+            TempImage.Dispose();
+            if (OldImage != null)
+            {
+                OldImage.Dispose();
+            }
         }
 
         private void panelControl2_Paint(object sender, PaintEventArgs e)
