@@ -126,6 +126,7 @@ namespace MwManager.GUI.Controls
             // The shared window can pick an interface through FormNew.refreshWindowInterface,
             // which reaches this control's combo via cmbInterface_Refresh.
             FormNew.refreshWindowInterface += new EventHandler(cmbInterface_Refresh);
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= new EventHandler(cmbInterface_Refresh); };
         }
         #endregion
         #region SETTERS
@@ -288,6 +289,7 @@ namespace MwManager.GUI.Controls
                 cmbInterface.Properties.Buttons[0].Visible = false;
                 cmbInterface.Properties.AutoHeight = false;
                 cmbInterface.Height = 50;
+                cmbInterface.buttonClickEvent -= new EventHandler(cmbInterface_Click);
                 cmbInterface.buttonClickEvent += new EventHandler(cmbInterface_Click);
 
                 cmbInterface.IsTouch = true;
