@@ -181,6 +181,12 @@ namespace MwManager.GUI.Controls
         private void Initialize()
         {  
             string res = string.Empty; 
+            this.dialog = new SaveFileDialog();
+            // Uruchomienie timera eportującego bazę danych do pliku
+            timexp = new Timer();
+            timexp.Interval = 50;
+            timexp.Tick += new EventHandler(timexp_Tick);
+            timexp.Stop();
             if (ConMode == ConnectionModes.OFFLINE)
                 return; 
             sbRefresh.Visible = false;
@@ -206,14 +212,11 @@ namespace MwManager.GUI.Controls
                 tim3.Interval = 1100;
                 tim3.Tick += new EventHandler(tim3_Tick);
                 tim3.Start();
-                // Uruchomienie timera eportującego bazę danych do pliku
-                timexp = new Timer();
-                timexp.Interval = 50;
-                timexp.Tick += new EventHandler(timexp_Tick);
-                timexp.Stop();
 
                 this.bReadVisible = false;
             }
+            if (tim1 == null)
+                return;
             if (nrec > 0)
             {
                 tim1.Start();
@@ -223,7 +226,6 @@ namespace MwManager.GUI.Controls
                 init = true;
                 tim2.Start();
             }
-            this.dialog = new SaveFileDialog();
         }
         #endregion
 
@@ -324,9 +326,10 @@ namespace MwManager.GUI.Controls
             else
             {
                 string res = String.Empty;
-                if (communication.GetAlibiRec(--exidrec, out res))
+                if (communication.GetAlibiRec(exidrec - 1, out res))
                 {
                     int index1 = index;
+                    exidrec--;
                     exnrec--;
                     String[] buf = res.Split('\t');
                     exrecord.UnpackFromASCIIString(buf[2]);
@@ -607,6 +610,11 @@ namespace MwManager.GUI.Controls
 
            protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Dispose();
+                if (Writer != null) Writer.Close();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
