@@ -162,8 +162,11 @@ namespace MwManager.GUI.Controls
                 int[] ioState = new int [samplesCount]; 
                 // Converts the raw sample text into samplesCount values and I/O states, using the
                 // scale division.
-                Utilities.PrepareSamples(ref data, ref ioState, ref samples, samplesCount, parameters.Params.dzialka_wagi);
-                SaveSamplesToFile(ref data, ref ioState, samplesCount);
+                if (flag)
+                {
+                    Utilities.PrepareSamples(ref data, ref ioState, ref samples, samplesCount, parameters.Params.dzialka_wagi);
+                    SaveSamplesToFile(ref data, ref ioState, samplesCount);
+                }
             } 
             else 
                 return; 
