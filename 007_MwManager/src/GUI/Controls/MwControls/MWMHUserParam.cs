@@ -174,8 +174,8 @@ namespace MwManager.GUI.Controls.MwControls
             parameters.Params.Autozerowanie = Convert.ToByte(cmbAutozerowanie.ItemIndex);
             parameters.Params.Filtr_medianowy = Convert.ToByte(cmbFiltrMedianowy.ItemIndex);
             // Packs the two checkboxes into bits 0 and 1, e.g. Filter1 on and Filter2 off gives 1,
-            // both on gives 3; any other bits in the byte are cleared.
-            parameters.Params.analog_filter_state = (byte)(Convert.ToByte(cbFilter1.Checked) | (Convert.ToByte(cbFilter2.Checked) << 1));
+            // both on gives 3; any other bits in the byte are kept as they are.
+            parameters.Params.analog_filter_state = (byte)((parameters.Params.analog_filter_state & ~3) | Convert.ToByte(cbFilter1.Checked) | (Convert.ToByte(cbFilter2.Checked) << 1));
             parameters.Params.Filtr_typ = Convert.ToByte(cmbFiltrTyp.ItemIndex);
             parameters.Params.Filtr_parametr = Convert.ToByte(cmbFiltrParametr.ItemIndex);
 
