@@ -401,8 +401,8 @@ namespace MwManager.GUI.Controls.MwControls
         public void MassChanged1(Measurement mass, byte PlatformId, bool notStandard)
         {
             // Each wghtCtrl is given PlatformId 1 to 4 in the designer, so each handler accepts
-            // only readings for its own platform. Clear resets PlatformId to 0, so once a panel is
-            // cleared it ignores later readings for its platform until PlatformId is set again.
+            // only readings for its own platform. Clear resets PlatformId to 0, so the handlers set
+            // it back right after clearing.
             if (wghtCtrl1.PlatformId != PlatformId)
             {
                 return;
@@ -413,6 +413,7 @@ namespace MwManager.GUI.Controls.MwControls
             if (weight1 == null)
             {
                 this.Clear(wghtCtrl1);
+                wghtCtrl1.PlatformId = PlatformId;
                 return;
             }
 
@@ -446,6 +447,7 @@ namespace MwManager.GUI.Controls.MwControls
             if (weight2 == null)
             {
                 this.Clear(wghtCtrl2);
+                wghtCtrl2.PlatformId = PlatformId;
                 return;
             }
 
@@ -476,6 +478,7 @@ namespace MwManager.GUI.Controls.MwControls
             if (weight3 == null)
             {
                 this.Clear(wghtCtrl3);
+                wghtCtrl3.PlatformId = PlatformId;
                 return;
             }
 
@@ -506,6 +509,7 @@ namespace MwManager.GUI.Controls.MwControls
             if (weight4 == null)
             {
                 this.Clear(wghtCtrl4);
+                wghtCtrl4.PlatformId = PlatformId;
                 return;
             }
 
