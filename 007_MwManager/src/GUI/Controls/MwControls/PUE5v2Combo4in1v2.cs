@@ -151,12 +151,22 @@ namespace MwManager.GUI.Controls.MwControls
         {
             for (int i = 0; i < klocki.Length; i++)
             {
+                KlocekWaga k = klocki[i];
+                int m;
+                float f;
+                if (k != null && (!int.TryParse(k.txtMasaStartowa1.Text, out m) || !int.TryParse(k.txtMasaStartowa2.Text, out m)
+                    || !int.TryParse(k.txtMasaStartowa3.Text, out m) || !int.TryParse(k.txtMasaStartowa4.Text, out m)
+                    || !float.TryParse(k.txtWspKalibr.Text, out f)))
+                    return false;
+            }
+
+            for (int i = 0; i < klocki.Length; i++)
+            {
                 KlocekWaga klocek = klocki[i];
                 if (klocek != null)
                 {
-                    // int.Parse and float.Parse use the current culture and throw on empty or
-                    // non-numeric text. If one throws, the blocks before it have already been
-                    // written to the structure.
+                    // int.Parse and float.Parse use the current culture. Every field has already
+                    // been checked above, so nothing is written unless all of them parse.
                     parameters.Params.ChnParams[klocek.PlatformId - 1].masa_startowa[0] = int.Parse(klocek.txtMasaStartowa1.Text);
                     parameters.Params.ChnParams[klocek.PlatformId - 1].masa_startowa[1] = int.Parse(klocek.txtMasaStartowa2.Text);
                     parameters.Params.ChnParams[klocek.PlatformId - 1].masa_startowa[2] = int.Parse(klocek.txtMasaStartowa3.Text);
@@ -165,8 +175,7 @@ namespace MwManager.GUI.Controls.MwControls
                 }
             }
 
-            // This always returns true, so a failed parse reaches the caller as an exception, not
-            // as false.
+            // Text that does not parse returns false above, before anything is written.
             return true;
         }
 
