@@ -207,25 +207,35 @@ namespace MwManager.GUI.Controls.MwControls
         }
         
         /// <summary>
-        /// Copies editor texts back into the structure. float.Parse uses the current culture and
-        /// throws on empty or non-numeric text, so a bad field aborts the whole copy part way
-        /// through.
+        /// Copies editor texts back into the structure. float.Parse uses the current culture; on
+        /// empty or non-numeric text the copy stops part way through and false is returned.
         /// </summary>
         protected override bool ParamsToStructure()
         {
-            this.parameters.Params.ChnParams[0].wsp_kalibracji = float.Parse(this.txtWspKalibracji1.Text);
-            this.parameters.Params.ChnParams[1].wsp_kalibracji = float.Parse(this.txtWspKalibracji2.Text);
-            this.parameters.Params.ChnParams[2].wsp_kalibracji = float.Parse(this.txtWspKalibracji3.Text);
-            this.parameters.Params.ChnParams[3].wsp_kalibracji = float.Parse(this.txtWspKalibracji4.Text);
-
-            for (int i = 0; i < klocki.Length; i++)
+            try
             {
-                KlocekADC klocek = klocki[i];
-                this.parameters.Params.ChnParams[klocek.PlatformId - 1].wsp_korekcji[klocek.NrPrzetw] = float.Parse(klocek.txtWspKorekcji.Text);
-                // Start mass is stored as an integer. Convert.ToInt32 rounds half to even, so
-                // "2.5" gives 2 and "3.5" gives 4.
-                this.parameters.Params.ChnParams[klocek.PlatformId - 1].masa_startowa[klocek.NrPrzetw] = Convert.ToInt32(float.Parse(klocek.txtMasaStartowa.Text));
-            }            
+                this.parameters.Params.ChnParams[0].wsp_kalibracji = float.Parse(this.txtWspKalibracji1.Text);
+                this.parameters.Params.ChnParams[1].wsp_kalibracji = float.Parse(this.txtWspKalibracji2.Text);
+                this.parameters.Params.ChnParams[2].wsp_kalibracji = float.Parse(this.txtWspKalibracji3.Text);
+                this.parameters.Params.ChnParams[3].wsp_kalibracji = float.Parse(this.txtWspKalibracji4.Text);
+
+                for (int i = 0; i < klocki.Length; i++)
+                {
+                    KlocekADC klocek = klocki[i];
+                    this.parameters.Params.ChnParams[klocek.PlatformId - 1].wsp_korekcji[klocek.NrPrzetw] = float.Parse(klocek.txtWspKorekcji.Text);
+                    // Start mass is stored as an integer. Convert.ToInt32 rounds half to even, so
+                    // "2.5" gives 2 and "3.5" gives 4.
+                    this.parameters.Params.ChnParams[klocek.PlatformId - 1].masa_startowa[klocek.NrPrzetw] = Convert.ToInt32(float.Parse(klocek.txtMasaStartowa.Text));
+                }
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            catch (OverflowException)
+            {
+                return false;
+            }
 
             return true;
         }
