@@ -736,6 +736,8 @@ namespace MwManager.GUI.Controls.MwControls
                     if (gParamUzyt.Controls[i] is CustomConfigurationLookUpEdit)
                     {
                         CustomConfigurationLookUpEdit lookUpEdit = gParamUzyt.Controls[i] as CustomConfigurationLookUpEdit;
+                        lookUpEdit.Click -= new EventHandler(LookUpEdit_Click);
+                        lookUpEdit.buttonClickEvent -= new EventHandler(LookUpEdit_Click);
                         lookUpEdit.Click += new EventHandler(LookUpEdit_Click);
                         lookUpEdit.buttonClickEvent += new EventHandler(LookUpEdit_Click);
                     }
