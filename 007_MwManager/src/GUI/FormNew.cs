@@ -461,7 +461,7 @@ namespace MwManager.GUI
             // is parsed with the invariant culture, so '.' is the decimal separator.
             if (device.DevType == DeviceType.MW04)
             {
-                if (Convert.ToDouble(device.SoftVersion, System.Globalization.CultureInfo.InvariantCulture) <= 2.1)
+                if (Convert.ToDouble(device.SoftVersion.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) <= 2.1)
                     MW01_Device.restart = false;
             }
             // The dialog is shown only when none of the three flags is set. Otherwise the loss is
@@ -473,8 +473,14 @@ namespace MwManager.GUI
                     switch (ConnLostFrm.ResultAction)
                     {
                         case Result.Disconnect:
+                            this.Enabled = true;
+                            Disconnect();
                             break;
                         case Result.ConnectOther:
+                            this.Enabled = true;
+                            Disconnect();
+                            navBarMenu.Groups[0].Expanded = true;
+                            DoSelectLink(navBarMenu, navBarItem1.Links[0]);
                             break;
                         case Result.AppClose:
                             // Application.Exit raises FormClosing with ApplicationExitCall, so no
