@@ -277,7 +277,7 @@ namespace MwManager.GUI.Forms.Controls
 						{
 							this.start--;
 						}
-						if (this.start != 0)
+						if (this.start != 0 && this.textEdit1.SelectionStart != 0)
 						{
 							this.start = this.textEdit1.SelectionStart;
 							this.textEdit1.Text = this.textEdit1.Text.Remove(this.start - 1, 1);
