@@ -359,6 +359,7 @@ namespace MwManager.GUI.InterfaceControls
                 this.cmbPorts.Properties.AutoHeight = false;
                 this.cmbPorts.Height = 40;
                 this.cmbPorts.IsTouch = true;
+                this.cmbPorts.buttonClickEvent -= new EventHandler(this.cmbPorts_Properties_Click);
                 this.cmbPorts.buttonClickEvent += new EventHandler(this.cmbPorts_Properties_Click);
                 this.cmbPorts.Location = new System.Drawing.Point(15, 50);
                 this.lbPort.Left   = this.cmbPorts.Left;
@@ -393,6 +394,7 @@ namespace MwManager.GUI.InterfaceControls
                 this.cmbSzybkosc.Properties.AutoHeight = false;
                 this.cmbSzybkosc.Height = 40;
                 this.cmbSzybkosc.IsTouch = true;
+                this.cmbSzybkosc.buttonClickEvent -= new EventHandler(this.cmbSzybkosc_Properties_Click);
                 this.cmbSzybkosc.buttonClickEvent += new EventHandler(this.cmbSzybkosc_Properties_Click);
                 // In touch mode each column is placed from cmbPorts: Left + n × Width + 5n. With
                 // Left 15 and Width 92 this gives 112, 209, 306 and 403 for columns 1 to 4. These
