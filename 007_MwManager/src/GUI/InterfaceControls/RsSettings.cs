@@ -280,6 +280,7 @@ namespace MwManager.GUI.InterfaceControls
                 cmbPorts.Properties.AutoHeight = false;
                 cmbPorts.Height = 40;
 
+                cmbPorts.buttonClickEvent -= new EventHandler(cmbPorts_Properties_Click);
                 cmbPorts.buttonClickEvent += new EventHandler(cmbPorts_Properties_Click);
                 cmbPorts.IsTouch = true;
                 cmbPorts.Location = new System.Drawing.Point(15, 50);
@@ -315,6 +316,7 @@ namespace MwManager.GUI.InterfaceControls
                 cmbSzybkosc.Height = 40;
 
                 cmbSzybkosc.IsTouch = true;
+                cmbSzybkosc.buttonClickEvent -= new EventHandler(cmbSzybkosc_Properties_Click);
                 cmbSzybkosc.buttonClickEvent += new EventHandler(cmbSzybkosc_Properties_Click);
                 // The touch layout puts the editors in one row, spaced by cmbPorts.Width plus 5
                 // px. With cmbPorts at x=15 and 92 wide, speed lands at 112, parity at 209, data
