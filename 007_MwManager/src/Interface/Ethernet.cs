@@ -218,8 +218,8 @@ namespace MwManager.Interface
 						writer.Flush();
 
 						string response = string.Empty;
-						// An empty or missing line costs no attempt and loops again; only a bad
-						// reply or an exception counts against the limit.
+						// An empty or missing line, a bad reply or an exception each count against
+						// the limit.
 						response = reader.ReadLine();
 						if (response != null && response.Length != 0)
 						{	// odpowiedŸ niepusta
@@ -233,6 +233,8 @@ namespace MwManager.Interface
 							else
 								ile++;
 						}
+						else
+							ile++;
 					}
 					catch (SocketException se)
 					{
@@ -294,7 +296,8 @@ namespace MwManager.Interface
 				m_Tcp.SendTimeout = timeout;
 				// Waits at most ReconTime ms; on timeout the client is closed and m_Tcp set to
 				// null, which IsOpen reports as closed.
-				if (m_Tcp.BeginConnect(EthParams.address, EthParams.Port, null, null).AsyncWaitHandle.WaitOne(ReconTime, true) == false)
+				IAsyncResult ar = m_Tcp.BeginConnect(EthParams.address, EthParams.Port, null, null);
+				if (ar.AsyncWaitHandle.WaitOne(ReconTime, true) == false)
 				{
 					m_Tcp.Close();
 					m_Tcp = null;
@@ -302,6 +305,7 @@ namespace MwManager.Interface
 				}
 				else
 				{
+					m_Tcp.EndConnect(ar);
  					IsConnected = true;
 				}
 			}
