@@ -80,14 +80,12 @@ namespace MwManager.Interface
         public bool CloseInterface()
         {
             bool result = true;
-            // The port object is disposed and cleared only when it was open. A closed port is left
-            // as it is, and the method returns true.
+            // The port is closed only when it was open, and the object is kept so it can be
+            // reopened. A closed port is left as it is, and the method returns true.
             if (rs.IsOpen)
             {
                 rs.Close();
                 result = !rs.IsOpen;
-                rs.Dispose();
-                rs = null;
             }
             return result;
         }
@@ -108,7 +106,7 @@ namespace MwManager.Interface
 
             int Tmout = package.Timeout <= 0 ? timeout : package.Timeout;
             bool lastSendOK = false;
-            if (!rs.IsOpen) OpenInterface();
+            if (!rs.IsOpen && !OpenInterface()) return false;
 
             // The two checks stack. With a 200 ms base, 38400 baud gives 400 ms and 9600 baud
             // gives 800 ms. At 56000 baud and above the base value is kept.
@@ -192,7 +190,7 @@ namespace MwManager.Interface
                                 }
                                 if (!SOFfound)
                                     return -1;
-                                frame = Encoding.ASCII.GetString(buffer, SOFpos, EOFpos);
+                                frame = Encoding.ASCII.GetString(buffer, SOFpos, EOFpos - SOFpos);
                                 return 0;
                             }
                         }
@@ -234,7 +232,7 @@ namespace MwManager.Interface
 
             int Tmout = package.Timeout <= 0 ? timeout : package.Timeout;
             
-            if (!rs.IsOpen) OpenInterface();
+            if (!rs.IsOpen && !OpenInterface()) return false;
 
             if (rs.BaudRate < 56000)
                 Tmout = Tmout * 2;
@@ -290,7 +288,7 @@ namespace MwManager.Interface
                                 }
                                 if (!SOFfound)
                                     return -1;
-                                frame = Encoding.ASCII.GetString(buffer, SOFpos, EOFpos);
+                                frame = Encoding.ASCII.GetString(buffer, SOFpos, EOFpos - SOFpos);
                                 return 0;
                             }
                         }
