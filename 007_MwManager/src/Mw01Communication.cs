@@ -390,8 +390,8 @@ namespace MwManager
 
             bool status = false;
 
-            // Busy is set here but cleared only by the finally of the second try. An early return
-            // false from the first Send leaves Busy set to true.
+            // Busy is set here and cleared by the finally of the second try, or just before an
+            // early return false from the first Send.
             Busy = true;
 
             Mw01Package package = new Mw01Package("0", "13", timeOut, MassReSendCounter);
@@ -399,7 +399,10 @@ namespace MwManager
             try
             {
                 if (!ActualInterface.Send(package))
+                {
+                    Busy = false;
                     return false;
+                }
 
                 string[] respons = package.Response.Split('\t');
                 // "-100" and "-103" are device error codes. They map to an empty version instead
