@@ -678,7 +678,7 @@ namespace MwManager.MwControls
                 return false;
             }
 
-            if ((cmbProgF1.ItemIndex != 7) && ((float.Parse(txtProg1.Text) != 0) && ((float.Parse(txtProg1.Text)) >= float.Parse(txtProg2.Text))))
+            if ((cmbProgF1.ItemIndex != 7) && (cmbProgF2.ItemIndex != 7) && ((float.Parse(txtProg1.Text) != 0) && ((float.Parse(txtProg1.Text)) >= float.Parse(txtProg2.Text))))
             {
                 if (ShowMessage)
                 {
