@@ -645,10 +645,15 @@ namespace MwManager.MwControls
                 doseParameters.nr_wyjscia_2 = (int)outs;
                    
             }
-            catch (Exception e1) { Logger.Log(e1.ToString()); }
+            catch (Exception e1)
+            {
+                Logger.Log(e1.ToString());
+                if (ShowMessage) MessBoxDlg.Show(LangMng.GetValue("SaveFail2"), LangMng.GetValue("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
 
-            // Device channel "0" matches the one ReadDose reads from. The write is sent even if a
-            // parse above threw, in which case those fields keep their previous values.
+            // Device channel "0" matches the one ReadDose reads from. Nothing is sent if a parse
+            // above threw.
             if (communication.SetDosing("0", doseParameters.PackToASCIIString()))
             {
                 if (ShowMessage) MessBoxDlg.Show(LangMng.GetValue("SaveOK"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -868,6 +873,7 @@ namespace MwManager.MwControls
         private void txtProg1_EditValueChanged(object sender, EventArgs e)
         {
             bool TextBoxeValidation = true;
+            float prog;
 
             DevExpress.XtraEditors.TextEdit TexEdit = (sender as DevExpress.XtraEditors.TextEdit);
 
@@ -878,7 +884,9 @@ namespace MwManager.MwControls
                         // A negative threshold is undone by restoring the previous value. That
                         // raises this handler again with the old value, which passes. Unlike the
                         // other editors, this one enables saving even offline.
-                        if (float.Parse(TexEdit.Text) < 0)
+                        if (!float.TryParse(TexEdit.Text, out prog))
+                            TextBoxeValidation = false;
+                        else if (prog < 0)
                         {
                             TexEdit.EditValue = TexEdit.OldEditValue;
                             TextBoxeValidation = false;
@@ -887,7 +895,9 @@ namespace MwManager.MwControls
                     }
                 case "txtProg2":
                     {
-                        if (float.Parse(TexEdit.Text) < 0)
+                        if (!float.TryParse(TexEdit.Text, out prog))
+                            TextBoxeValidation = false;
+                        else if (prog < 0)
                         {
                             TexEdit.EditValue = TexEdit.OldEditValue;
                             TextBoxeValidation = false;
