@@ -291,7 +291,7 @@ namespace MwManager.MwControls
         private void PermLevelChanged(object sender, EventArgs e)
         {
             // A hidden panel is left as it is. Only ADVANCED and GOD unlock it, and other levels
-            // never call LockUnlockParams here.
+            // lock it.
             if (Visible)
             {
                 if (data.PermLevel == UserPerm.ADVANCED)
@@ -301,6 +301,10 @@ namespace MwManager.MwControls
                 else if (data.PermLevel == UserPerm.GOD)
                 {
                     LockUnlockParams(true);
+                }
+                else
+                {
+                    LockUnlockParams(false);
                 }
             }
         }
