@@ -124,7 +124,7 @@ namespace MwManager.MwControls
             // PlatformId is 1-based and indexes a four-slot array. The measurement is kept even
             // when hidden, so ChangeChannel can redraw the bar.
             LastMeas[PlatformId - 1] = meas;
-            if (AskForMass)
+            if (AskForMass && PlatformId - 1 == actChIdx)
             {
                 barCntrl1.Value = meas.netto;
             }
@@ -941,6 +941,7 @@ namespace MwManager.MwControls
                 textEdit.Properties.AutoHeight = false;
                 textEdit.Height = 50;
                 textEdit.Font = AppConfig.BigFont;
+                textEdit.Click -= new EventHandler(textEdit_Click);
                 textEdit.Click += new EventHandler(textEdit_Click);
                 if (textEdit.Name == "txtProg1")
                 {
