@@ -116,7 +116,7 @@ namespace MwManager.MwControls
                             }
                         }
 
-                        return true;
+                        Result = true;
                     }
 
                     if (NeedLin && ConnectionMode != ConnectionModes.OFFLINE)
