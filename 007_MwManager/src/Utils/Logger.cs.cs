@@ -19,6 +19,7 @@ namespace MwManager.Utils {
             try {
                 // The Log folder must already exist, because AppendAllText does not create it.
                 File.AppendAllText(info1.FullName, DateTime.Now.ToString() + "\r\n" + message + "\r\n");
+                info1.Refresh();
                 if (info1.Exists && info1.Length > MAX_SIZE) {
                     File.Copy(info1.FullName, info2.FullName, true);
                     File.Delete(info1.FullName);
