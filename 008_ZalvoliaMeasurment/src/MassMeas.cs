@@ -133,9 +133,9 @@ namespace Zalvolia.Measurment
             while ((pos = format.IndexOfAny(sFormchars)) >= 0)
             {
                 int l = pos + 1;
-                // A letter that is last or next to last gets no lookahead, so its subformat runs
-                // to the end of the string.
-                if(l < format.Length -1)
+                // A letter that is last gets no lookahead; without a later letter its subformat
+                // runs to the end of the string.
+                if(l < format.Length)
                     l = format.IndexOfAny(sFormchars, l)-1;
                 else
                     l = -1;
