@@ -153,7 +153,7 @@ namespace Zalvolia.Measurment
             units.Add(MassUnitId.Undefined, new MassUnit(MassUnitId.Undefined, 0f));
             units.Add(MassUnitId.Gram, new MassUnit(MassUnitId.Gram, 1f));
             units.Add(MassUnitId.Kilogram, new MassUnit(MassUnitId.Kilogram, 1000f));
-            units.Add(MassUnitId.Niuton, new MassUnit(MassUnitId.Niuton, 98.1f));
+            units.Add(MassUnitId.Niuton, new MassUnit(MassUnitId.Niuton, 101.9716f));
             units.Add(MassUnitId.Funt, new MassUnit(MassUnitId.Funt, 453.592f));
             units.Add(MassUnitId.Tona, new MassUnit(MassUnitId.Tona, 1000000f));
             units.Add(MassUnitId.Uncja, new MassUnit(MassUnitId.Uncja, 28.35f));
