@@ -71,7 +71,7 @@ namespace Zalvolia.Measurment.Weights
             // The worker sets the same auto-reset event in its finally block, which is what
             // WaitEnd waits for.
             this.SignalEnd();
-            Thread.Sleep(1);
+            this.m_Thread.Join();
             this.WaitEnd();
             this.m_Thread = null;
         }
@@ -137,8 +137,19 @@ namespace Zalvolia.Measurment.Weights
         {
             Request rqres;
             lock (this.m_SendQueue)
+            {
                 rqres = this.m_SendQueue.Dequeue();
-            Write(rqres.Command);
+                if (this.m_SendQueue.Count > 0)
+                    this.m_WaitsSend[0].Set();
+            }
+            try
+            {
+                Write(rqres.Command);
+            }
+            catch (Exception)
+            {
+                rqres.ReturnState = Request.State.OtherError;
+            }
             return rqres;
         }
         private void ThFunc(object obj)
@@ -148,6 +159,7 @@ namespace Zalvolia.Measurment.Weights
                 Request res;
                 while (true)
                 {
+                    res = null;
                     try
                     {
                         res = this.ThSend();
@@ -156,7 +168,17 @@ namespace Zalvolia.Measurment.Weights
                         // Requests from Post have neither Wait nor Callback, so no reply is read.
                         if (res.Wait == null && res.Callback == null)
                             continue;
-                        this.ThRecv(res);
+                        if (res.ReturnState == Request.State.Succes)
+                            this.ThRecv(res);
+                    }
+                    catch (Exception)
+                    {
+                        if (res == null || (res.Wait == null && res.Callback == null))
+                            continue;
+                        res.ReturnState = Request.State.OtherError;
+                    }
+                    try
+                    {
                         this.ThResponse(res);
                     }
                     catch (Exception){}
@@ -187,7 +209,8 @@ namespace Zalvolia.Measurment.Weights
 
         public override void Dispose()
         {
-            this.Stop();
+            if (this.IsStarted)
+                this.Stop();
         }
     }
 }
