@@ -25,6 +25,9 @@ namespace Zalvolia.Measurment.Weights
         }
         private UdpClient m_Port;
         private IPEndPoint ep;
+        private readonly object m_Sync = new object();
+        private REspH m_Waiting;
+        private bool m_Receiving;
 
         public string IP
         {
@@ -55,26 +58,75 @@ namespace Zalvolia.Measurment.Weights
         }
         protected override void Write(Byte[] data)
         {
+            // A reply that came after its request timed out, with no receive left to take it,
+            // is dropped here so that it is not read as the answer to this request.
+            lock (m_Sync)
+                while (!m_Receiving && m_Port.Available > 0)
+                    m_Port.Receive(ref ep);
             this.m_Port.Send(data, data.Length, this.ep);
         }
         protected override void ThRecv(Request rq)
         {
             REspH h = new REspH(rq);
-            m_Port.BeginReceive(new AsyncCallback(AsyncCallbackFunc), h);
-            // On timeout the receive is still pending and may later write Response into this
-            // request.
+            lock (m_Sync)
+            {
+                m_Waiting = h;
+                if (!m_Receiving)
+                {
+                    m_Receiving = true;
+                    try
+                    {
+                        m_Port.BeginReceive(new AsyncCallback(AsyncCallbackFunc), null);
+                    }
+                    catch
+                    {
+                        m_Receiving = false;
+                        throw;
+                    }
+                }
+            }
+            // On timeout the receive may still be pending; a reply arriving later is discarded
+            // unless another request is waiting for it.
             if (!h.ewh.WaitOne(this.m_Timeout))
             {
-                rq.ReturnState = Request.State.Timeout;
-                rq.Response = null;
+                lock (m_Sync)
+                {
+                    if (m_Waiting == h)
+                    {
+                        m_Waiting = null;
+                        rq.ReturnState = Request.State.Timeout;
+                        rq.Response = null;
+                    }
+                }
             }
         }
         private void AsyncCallbackFunc(IAsyncResult ar)
         {
-            REspH rh = (REspH)ar.AsyncState;
-            // EndReceive updates ep to the reply's sender, so later writes go to that endpoint.
-            rh.rq.Response = m_Port.EndReceive(ar, ref ep);
-            rh.ewh.Set();
+            byte[] data;
+            try
+            {
+                // EndReceive updates ep to the reply's sender, so later writes go to that endpoint.
+                data = m_Port.EndReceive(ar, ref ep);
+            }
+            catch (SocketException)
+            {
+                data = null;
+            }
+            catch (ObjectDisposedException)
+            {
+                data = null;
+            }
+            lock (m_Sync)
+            {
+                m_Receiving = false;
+                REspH rh = m_Waiting;
+                if (rh != null && data != null)
+                {
+                    m_Waiting = null;
+                    rh.rq.Response = data;
+                    rh.ewh.Set();
+                }
+            }
         }
         public override void Dispose()
         {                         
