@@ -485,12 +485,12 @@ namespace Zalvolia.Measurment.Weights
         }
 
         /// <summary>
-        /// Issues the CopyRamToRom parameter operation and only checks the echoed command id.
+        /// Issues the CopyRomToRam parameter operation and only checks the echoed command id.
         /// </summary>
         private void LoadPar()
         {
             int cmd = (int)Command.Parameters;
-            int op = (int)ParAccessKind.CopyRamToRom;
+            int op = (int)ParAccessKind.CopyRomToRam;
             string req = String.Format("{0}\t{1}\t{2}\t", CommandGroup, cmd,op);
 
             string resp = SendCommand(req);
