@@ -247,6 +247,7 @@ namespace MwManager.MwControls
             // This handler is attached to a static event, which keeps the panel referenced for as
             // long as that event holds it.
             FormNew.refreshWindowInterface += new EventHandler(All_Refresh);
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= new EventHandler(All_Refresh); };
 
             // Touch handlers are attached last, after every control exists and the lists are
             // filled.

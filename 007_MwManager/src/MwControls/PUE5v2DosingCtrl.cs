@@ -416,6 +416,7 @@ namespace MwManager.MwControls
             // The numeric keyboard reports its result through this event. The handler accepts it
             // only if a threshold editor was tapped first.
             MwManager.GUI.FormNew.refreshWindowInterface += new EventHandler(textEdit_Refresh);
+            this.Disposed += delegate { MwManager.GUI.FormNew.refreshWindowInterface -= new EventHandler(textEdit_Refresh); };
         }
 
         private void Simulation(byte nrInput)

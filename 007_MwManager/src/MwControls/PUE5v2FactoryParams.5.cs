@@ -443,6 +443,7 @@ namespace MwManager.MwControls
                 }
             }
             FormNew.refreshWindowInterface += new EventHandler(this.All_Refresh);
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= new EventHandler(this.All_Refresh); };
             // The shared event is cleared before subscribing, so only this handler is left on it
             // however many panels have subscribed before.
             BaseParamControl.refreshConvertersState = null;

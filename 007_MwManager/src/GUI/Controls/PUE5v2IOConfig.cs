@@ -78,6 +78,7 @@ namespace MwManager.GUI.Controls
 
             IsParamsSaved = true;
             FormNew.refreshWindowInterface += new EventHandler(All_Refresh);
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= new EventHandler(All_Refresh); };
         }
 
         private LookUpEdit[] AllCombos()

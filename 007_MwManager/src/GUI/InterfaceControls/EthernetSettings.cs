@@ -99,6 +99,7 @@ namespace MwManager.GUI.InterfaceControls
 
             // This is a static event. Values returned from the on-screen keypad arrive here.
             FormNew.refreshWindowInterface += Ethernet_Refresh;
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= Ethernet_Refresh; };
         }
 
         private EthernetParam GetParameters()

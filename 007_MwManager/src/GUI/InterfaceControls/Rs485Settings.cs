@@ -254,6 +254,7 @@ namespace MwManager.GUI.InterfaceControls
 
             // The handler goes on a static event of FormNew.
             FormNew.refreshWindowInterface += this.rs485_Refresh;
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= this.rs485_Refresh; };
         }
 
         /// <summary>

@@ -189,6 +189,7 @@ namespace MwManager.GUI.InterfaceControls
             // on.
             gRS232_Enter();
             FormNew.refreshWindowInterface += rsSettings_Refresh;
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= rsSettings_Refresh; };
         }
         private int cutString(string toCut)
         {

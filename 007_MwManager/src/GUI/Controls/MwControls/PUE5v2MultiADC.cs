@@ -367,6 +367,7 @@ namespace MwManager.GUI.Controls.MwControls
             setEvent();
             // The on-screen keypad reports its result through this event; see textEdit_Refresh.
             FormNew.refreshWindowInterface += textEdit_Refresh;
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= textEdit_Refresh; };
         }
 
         private void LoadOfflineDefaults()
