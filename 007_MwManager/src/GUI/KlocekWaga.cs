@@ -125,6 +125,7 @@ namespace MwManager.GUI
             // The event is static, so every tile receives every keyboard result. Only the tile
             // whose wybraneOkno is not -1 acts on it.
             FormNew.refreshWindowInterface +=new EventHandler(textEdit_Refresh);
+            this.Disposed += delegate { FormNew.refreshWindowInterface -= new EventHandler(textEdit_Refresh); };
         }
 
         /// <summary>
@@ -222,9 +223,9 @@ namespace MwManager.GUI
 
             if (weight == null)
             {
-                // Clear resets wghtCtrl.PlatformId to 0, so later updates for the old id are
-                // ignored until PlatformId is set again.
+                // Clear resets wghtCtrl.PlatformId to 0, so it is set back right after clearing.
                 Clear(wghtCtrl);
+                wghtCtrl.PlatformId = PlatformId;
                 return;
             }
 
