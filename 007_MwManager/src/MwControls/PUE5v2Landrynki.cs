@@ -249,6 +249,7 @@ namespace MwManager.MwControls
 			}
 			base.IsParamsSaved = true;
 			FormNew.refreshWindowInterface += new EventHandler(this.textEdit_Refresh);
+			this.Disposed += delegate { FormNew.refreshWindowInterface -= new EventHandler(this.textEdit_Refresh); };
 		}
 		protected override void ReadFromStructureOnControl(bool Update, bool MakeRed)
 		{
@@ -1096,7 +1097,7 @@ namespace MwManager.MwControls
 			state.ShapeType = DevExpress.XtraGauges.Core.Model.StateIndicatorShapeType.ElectricLight1;
 			DevExpress.XtraGauges.Core.Model.IndicatorState state2 = new DevExpress.XtraGauges.Core.Model.IndicatorState();
 			state2.Name = "State3";
-			state2.ShapeType = DevExpress.XtraGauges.Core.Model.StateIndicatorShapeType.ElectricLight2;
+			state2.ShapeType = DevExpress.XtraGauges.Core.Model.StateIndicatorShapeType.ElectricLight3;
 			this.stateIndicatorComponent1.States.AddRange(new DevExpress.XtraGauges.Core.Model.IIndicatorState[]
 			{
 				state,
