@@ -15,6 +15,7 @@ public class MassTests
         Assert.Equal("2.50 Кг", m.ToString("V0.00 U", CultureInfo.InvariantCulture));
         Assert.Equal("2", m.ToString("RV", CultureInfo.InvariantCulture));
         Assert.Equal(0.001f, MassUnit.GetUnit(MassUnitId.Gram).ConvertTo(1f, MassUnitId.Kilogram), 6);
+        Assert.Equal(9.807f, MassUnit.GetUnit(MassUnitId.Kilogram).ConvertTo(1f, MassUnitId.Niuton), 3);
         Assert.Equal("Кг Килограмм", MassUnit.GetUnit(MassUnitId.Kilogram).ToString("S (D)", null));
     }
 
@@ -28,6 +29,7 @@ public class MassTests
         Assert.Equal("1.50 Кг", m.ToString());
         Assert.Equal("1.50", m.ToString("NF", CultureInfo.InvariantCulture));
         Assert.Equal("1.75", m.ToString("BF", CultureInfo.InvariantCulture));
+        Assert.Equal("1.50 Кг0.25 Кг", m.ToString("NT", CultureInfo.InvariantCulture));
         Assert.Equal("NULL", new MassMeas(2, 0f, 0f, 0f, kg, kg, true, false, false).ToString("N", null));
         Assert.Equal("FULL", new MassMeas(2, 0f, 0f, 0f, kg, kg, false, true, false).ToString());
         Assert.Equal("----", new MassMeas(2, 0f, 0f, 0f, MassUnitId.Kilogram, MassUnitId.Kilogram, MeasFlags.Offline).ToString("N", null));
