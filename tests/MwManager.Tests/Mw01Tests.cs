@@ -230,6 +230,11 @@ public class Mw01Tests
             Assert.True(Pump(() => Math.Abs(F<Zalvolia.Controls.BarCntrl>(page, "barCntrl1").Value - 1.2f) < 0.001f));
             Click(page, "sbStop");
             Assert.True(Pump(() => F<Label>(page, "lblStatus").Text == LangMng.GetValue("StatusStop")));
+            r.Boxes.Clear();
+            Type(page, "txtProg2", "0");
+            F<LookUpEdit>(page, "cmbProgF2").ItemIndex = 7;
+            Click(page, "sbZapis");
+            Assert.True(r.Boxed("SaveOK"));
         }
     }
 

@@ -69,6 +69,9 @@ public class MwmhTests
     {
         using (var r = new Rig())
         {
+            MWMHParams p = r.Ram();
+            p.analog_filter_state = 4;
+            Assert.True(new MwmhCommunication(r.Interface).SaveParams(p) && r.Device.RefreshParamsAll());
             Control page = r.Show("UserSet");
             var typ = F<LookUpEdit>(page, "cmbFiltrTyp");
             typ.EditValue = ((string[])typ.Properties.DataSource)[2];
@@ -77,7 +80,7 @@ public class MwmhTests
             Click(page, "sbExtendDiv");
             MWMHParams ram = r.Ram();
             Assert.Equal(2, ram.Filtr_typ);
-            Assert.Equal(2, ram.analog_filter_state);
+            Assert.Equal(6, ram.analog_filter_state);
             Assert.False(r.Device.IsParamsSaved);
             Assert.Empty(r.Boxes);
         }
@@ -99,6 +102,8 @@ public class MwmhTests
             Assert.True(r.Boxed("DefaultOk"));
             Assert.Equal(6f, r.Ram().zakres_wagi);
             Assert.Equal("6", F<TextEdit>(page, "txtZakresWagi").Text);
+            r.Device.LoadPermLevel(UserPerm.SIMPLE);
+            Assert.False(tab.TabPages[1].PageVisible);
         }
     }
 

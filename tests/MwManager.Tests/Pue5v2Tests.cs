@@ -198,10 +198,16 @@ public class Pue5v2Tests
     {
         using (var r = new Rig(ModuleType.MW04M))
         {
-            r.Show("AdcInfo");
+            Control adc = r.Show("AdcInfo");
+            string factor = F<TextEdit>(adc, "txtWspKalibracji1").Text;
+            Type(adc, "txtWspKalibracji1", "");
+            Assert.Equal(factor, F<TextEdit>(adc, "txtWspKalibracji1").Text);
             r.Server.SetLoad(3, 1.5);
             Control page = r.Show("ComboSet");
             var tile = MwManager.GUI.Controls.MwControls.PUE5v2Combo4in1v2.klocki[2];
+            string start = F<TextEdit>(tile, "txtMasaStartowa1").Text;
+            Type(tile, "txtMasaStartowa1", "");
+            Assert.Equal(start, F<TextEdit>(tile, "txtMasaStartowa1").Text);
             Assert.True(Pump(() => MwManager.GUI.Controls.MwControls.PUE5v2Combo4in1v2.mass3?.netto == 1.5f));
             Click(tile, "sbZero");
             Assert.Equal(0, r.Server.Module.Net(3), 3);

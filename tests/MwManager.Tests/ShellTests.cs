@@ -190,8 +190,14 @@ public class ShellTests
                 Assert.Equal("TCP/IP", combo.Text);
                 Click(ethernet, "sePort");
                 var keypad = s.Form.Controls.OfType<MwManager.GUI.Forms.Controls.NumericKeyboard>().Single();
-                F<DevExpress.XtraEditors.TextEdit>(keypad, "textEdit1").Text = "4009";
-                Click(F<DevExpress.XtraEditors.SimpleButton[]>(keypad, "simpleButtonTab").Single(b => b.Text == "Enter"));
+                var keys = F<DevExpress.XtraEditors.SimpleButton[]>(keypad, "simpleButtonTab");
+                var box = F<DevExpress.XtraEditors.TextEdit>(keypad, "textEdit1");
+                box.Text = "";
+                foreach (char c in "4009")
+                    Click(keys.Single(b => b.Text == c.ToString()));
+                box.SelectionStart = 0;
+                Click(keys.Single(b => b.Text == "Delete"));
+                Click(keys.Single(b => b.Text == "Enter"));
                 Assert.Equal("4009", F<DevExpress.XtraEditors.TextEdit>(ethernet, "sePort").Text);
                 Assert.Equal("TCP/IP", combo.Text);
                 Assert.True(ethernet.Visible);
