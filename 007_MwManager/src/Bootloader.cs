@@ -90,18 +90,18 @@ namespace MwManager
         {
             openFileDialog1.Filter = LangMng.GetValue("PlikiRAdBin");
             openFileDialog1.FileName = string.Empty;
-            if (z.DevType == DeviceType.MW01D)
+            if (Device.DevType == DeviceType.MW01D)
             {
                 openFileDialog1.Filter = LangMng.GetValue("PlikiMW2.3");
             }
             // The filter checks run in order and a later match overrides an earlier one, so the
             // BootVer range takes precedence over the device type.
-            if (z.BootVer >= 2 && z.BootVer < 3)
+            if (Device.BootVer >= 2 && Device.BootVer < 3)
             {
                 openFileDialog1.Filter = LangMng.GetValue("PlikiMW2.3");
             }
 
-            if (z.BootVer >= 1 && z.BootVer < 2)
+            if (Device.BootVer >= 1 && Device.BootVer < 2)
             {
                 openFileDialog1.Filter = LangMng.GetValue("PlikiMW11");
             }
@@ -189,9 +189,9 @@ namespace MwManager
         public bool programowanie_215R0910_ARM()
         {
             
-            if (z.DevType == DeviceType.MW01)
+            if (Device.DevType == DeviceType.MW01)
             {
-                if (!y.Bootloader())
+                if (!Communication.Bootloader())
                 {
                 }
             }
@@ -199,7 +199,7 @@ namespace MwManager
             {
                 // MW01D devices take the ARM double data format, and this call's result is not
                 // checked.
-                y.BootloaderDyn(); // format danych dla procesora ARM - podwojny
+                Communication.BootloaderDyn(); // format danych dla procesora ARM - podwojny
             }
             
             if (!zaladuj_soft_ARM())
@@ -209,7 +209,7 @@ namespace MwManager
             }
             // The device leaves the bootloader only after every page was sent. On failure it is
             // left in bootloader mode.
-            y.wyjscie_z_bootloadera_ARM();
+            Communication.wyjscie_z_bootloadera_ARM();
             return true;
 
         }
@@ -226,7 +226,7 @@ namespace MwManager
             for (int i = 0; i < ilosc_stron; i++)
             {
                
-                if (y.wyslij_strone_ARM(i, ref tablica_danych, rozmiar_danych))
+                if (Communication.wyslij_strone_ARM(i, ref tablica_danych, rozmiar_danych))
                 {
                     zl_liczba_prob = 0;
                 }

@@ -79,11 +79,11 @@ namespace MwManager.MwControls
             // The analog output unit is refreshed only for software version 4 or later, hardware
             // version 1 and a fSerVer of at least 0.01; any other combination leaves its labels as
             // they were.
-            if ((z.fSoftVersion >= 4) && (z.HardVer == 1) && (z.fSerVer >= 0.01f)) UpdateAOutUnit();
+            if ((Device.fSoftVersion >= 4) && (Device.HardVer == 1) && (Device.fSerVer >= 0.01f)) UpdateAOutUnit();
 
             // One differing field is enough to mark the device parameters as unsaved. An identical
             // reload leaves the flag untouched.
-            if (changed) z.IsParamsSaved = false;
+            if (changed) Device.IsParamsSaved = false;
 
             UpdateInProgress = false;
         }
@@ -295,12 +295,12 @@ namespace MwManager.MwControls
                 {
                     changed |= ReadSingleParamsFromFile(file, "FACTORY", "015", txtMasaStartowa);
                 }
-                if (changed && aa != ConnectionModes.OFFLINE)
+                if (changed && ConnectionMode != ConnectionModes.OFFLINE)
                 {
                     // The bool result is ignored, so a control that fails to parse is only logged,
                     // yet the parameters are still marked as unsaved.
                     this.ParamsToStructure();
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch
@@ -340,10 +340,10 @@ namespace MwManager.MwControls
                     changed |= ReadSingleParamsFromFile(file, "LINEAR", "011", txtOdchylka5);
                     changed |= ReadSingleParamsFromFile(file, "LINEAR", "012", txtOdchylka6);
                 }
-                if (changed && aa != ConnectionModes.OFFLINE)
+                if (changed && ConnectionMode != ConnectionModes.OFFLINE)
                 {
                     this.LinToStructure();
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch
@@ -458,7 +458,7 @@ namespace MwManager.MwControls
                 ReadSingle(makeRed, parameters.Linearity.odchylka_5, txtOdchylka5) |
                 ReadSingle(makeRed, parameters.Linearity.odchylka_6, txtOdchylka6);
 
-            if (chgd) z.IsParamsSaved = false;
+            if (chgd) Device.IsParamsSaved = false;
 
             this.UpdateInProgress = false;
         }
@@ -505,7 +505,7 @@ namespace MwManager.MwControls
             bool ret = false;
             bool OutOfRange = false;
 
-            ret = y.SaveLinearity(parameters.Linearity, out OutOfRange);
+            ret = Communication.SaveLinearity(parameters.Linearity, out OutOfRange);
 
             if (ret && OutOfRange)
             {
@@ -528,7 +528,7 @@ namespace MwManager.MwControls
         private bool ReadLinFromDevice()
         {
             // The read is retried once. The second attempt runs only when the first returns false.
-            return y.ReadLinearity(parameters.Linearity) || y.ReadLinearity(parameters.Linearity);
+            return Communication.ReadLinearity(parameters.Linearity) || Communication.ReadLinearity(parameters.Linearity);
         }
 
         private void EnableLinearity(bool _Enable)
@@ -601,7 +601,7 @@ namespace MwManager.MwControls
             {
                 string massasymb;
                 string readedmass;
-                if (y.GetMass(out readedmass, out massasymb, false))
+                if (Communication.GetMass(out readedmass, out massasymb, false))
                 {
                     string[] ReadParams = readedmass.Split('\t');
                     // Exactly nine tab-separated fields are expected. Field 6 holds the stability
@@ -610,7 +610,7 @@ namespace MwManager.MwControls
                     if (ReadParams.Length == 9)
                     {
                         int StabStatus = Convert.ToInt32(ReadParams[6]);
-                        if (y.CzyStabilne(StabStatus))
+                        if (Communication.CzyStabilne(StabStatus))
                         {
                             double netto = 0;
 

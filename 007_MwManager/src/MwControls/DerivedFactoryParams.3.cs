@@ -24,16 +24,16 @@ namespace MwManager.MwControls
         {
             if (MessBoxDlg.Show(LangMng.GetValue("Domyslne1") + "\n" + LangMng.GetValue("Domyslne"), LangMng.GetValue("Attention"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                if (y.DefaultParams())
+                if (Communication.DefaultParams())
                 {
                     MessBoxDlg.Show(LangMng.GetValue("DefaultOk"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    y.ReadParams(parameters.Params);
+                    Communication.ReadParams(parameters.Params);
                     ReadLinFromDevice();
                     ReadLin(true, true);
                     ReadFromStructureOnControl(true, true);
-                    z.RefreshParams(ParamGroup.USER, true, true);
-                    z.RefreshParams(ParamGroup.COMMUNICATION, true, true);
-                    z.RefreshParams(ParamGroup.EMPTY, true, true);
+                    Device.RefreshParams(ParamGroup.USER, true, true);
+                    Device.RefreshParams(ParamGroup.COMMUNICATION, true, true);
+                    Device.RefreshParams(ParamGroup.EMPTY, true, true);
                 }
                 else
                 {
@@ -50,7 +50,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void sbKorekcjaLiniowosci_Click(object sender, EventArgs e)
         {
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
             {
                 if (MessBoxDlg.Show(LangMng.GetValue("LiniowoscWyzerowana"), LangMng.GetValue("Attention"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
@@ -65,7 +65,7 @@ namespace MwManager.MwControls
                         lin.prog_6 = float.Parse(txtProg6.Text);
                     }
                     bool outOfRange = false;
-                    if (y.SaveLinearity(lin, out outOfRange))
+                    if (Communication.SaveLinearity(lin, out outOfRange))
                     {
                         ReadLinFromDevice();
                         ReadLin(true, true);
@@ -106,7 +106,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void sbZerProgLin_Click(object sender, EventArgs e)
         {
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
             {
                 if (MessBoxDlg.Show(LangMng.GetValue("LiniowoscWyzerowana"), LangMng.GetValue("Attention"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
@@ -193,7 +193,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if (!UpdateInProgress && (aa != ConnectionModes.OFFLINE))
+            if (!UpdateInProgress && (ConnectionMode != ConnectionModes.OFFLINE))
             {
                 ParamsToStructure();
                 LookUpEdit combo = (LookUpEdit)sender;
@@ -214,7 +214,7 @@ namespace MwManager.MwControls
                 if (SaveToRam())
                 {
                     ((Control)sender).BackColor = Utilities.RedField;
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else
                 {
@@ -251,7 +251,7 @@ namespace MwManager.MwControls
         private void txt_Validated(object sender, EventArgs e)
         {
             TextEdit edit = (TextEdit)sender;
-            if (edit.IsModified && !UpdateInProgress && (aa != ConnectionModes.OFFLINE))
+            if (edit.IsModified && !UpdateInProgress && (ConnectionMode != ConnectionModes.OFFLINE))
             {
                 if ((edit.Name == "txtMasaOdwaznikaKalibracyjnego") && (Convert.ToSingle(edit.EditValue) > parameters.Params.zakres_wagi))
                 {
@@ -271,7 +271,7 @@ namespace MwManager.MwControls
         private void LinAout_Validated(object sender, EventArgs e)
         {
             TextEdit edit = (TextEdit)sender;
-            if (edit.IsModified && !UpdateInProgress && (aa != ConnectionModes.OFFLINE))
+            if (edit.IsModified && !UpdateInProgress && (ConnectionMode != ConnectionModes.OFFLINE))
             {
                 SaveEditToRam(edit);
             }
@@ -288,7 +288,7 @@ namespace MwManager.MwControls
                 if (SaveToRam())
                 {
                     edit.BackColor = Utilities.RedField;
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                     return;
                 }
                 UpdateInProgress = true;
@@ -310,7 +310,7 @@ namespace MwManager.MwControls
         private void txtLin_Validated(object sender, EventArgs e)
         {
             TextEdit edit = (TextEdit)sender;
-            if (edit.IsModified && !UpdateInProgress && (aa != ConnectionModes.OFFLINE))
+            if (edit.IsModified && !UpdateInProgress && (ConnectionMode != ConnectionModes.OFFLINE))
             {
                 if (LinToStructure())
                 {
@@ -323,7 +323,7 @@ namespace MwManager.MwControls
                     else if (SaveLin())
                     {
                         edit.BackColor = Utilities.RedField;
-                        z.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                     }
                     else
                     {
@@ -374,7 +374,7 @@ namespace MwManager.MwControls
 
         private void cbGetDzialki_CheckedChanged(object sender, EventArgs e)
         {
-            z.AskForDzialki = cbGetDzialki.Checked;
+            Device.AskForDzialki = cbGetDzialki.Checked;
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void xtraTabPageFabric_VisibleChanged(object sender, EventArgs e)
         {
-            if (!(xtraTabPageFabric.Visible || (z == null)))
+            if (!(xtraTabPageFabric.Visible || (Device == null)))
             {
                 cbGetDzialki.Checked = false;
             }
@@ -391,7 +391,7 @@ namespace MwManager.MwControls
 
         private void DerivedFactoryParams_VisibleChanged(object sender, EventArgs e)
         {
-            if (!(Visible || (z == null)))
+            if (!(Visible || (Device == null)))
             {
                 cbGetDzialki.Checked = false;
             }
@@ -434,19 +434,19 @@ namespace MwManager.MwControls
         private void btnWyznaczWspKal_Click(object sender, EventArgs e)
         {
             string outMass = string.Empty;
-            if (y.OdczytajOdwaznikKalibracyjny(ref outMass))
+            if (Communication.OdczytajOdwaznikKalibracyjny(ref outMass))
             {
                 MwManager.GUI.PutMassFrm form = new MwManager.GUI.PutMassFrm() { Title = LangMng.GetValue("WyznWspCalib"), UpperText = LangMng.GetValue("PolozOdwaznik"), MiddleText = outMass };
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     string retVal = string.Empty;
-                    if (y.WyznaczWspKal(ref retVal))
+                    if (Communication.WyznaczWspKal(ref retVal))
                     {
-                        y.ReadParams(parameters.Params);
+                        Communication.ReadParams(parameters.Params);
                         UpdateInProgress = true;
                         txtWspKalibracji.EditValue = parameters.Params.wsp_kalibracji;
                         txtWspKalibracji.BackColor = Utilities.RedField;
-                        z.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                         UpdateInProgress = false;
                         MessBoxDlg.Show(retVal, LangMng.GetValue("OdpowiedzModulu"), MessageBoxButtons.OK);
                     }
@@ -472,14 +472,14 @@ namespace MwManager.MwControls
                 MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
                 string retVal = string.Empty;
-                if (y.WyznaczMaseStartowa(ref retVal))
+                if (Communication.WyznaczMaseStartowa(ref retVal))
                 {
                     MessBoxDlg.Show(retVal, LangMng.GetValue("OdpowiedzModulu"), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    y.ReadParams(parameters.Params);
+                    Communication.ReadParams(parameters.Params);
                     UpdateInProgress = true;
                     txtMasaStartowa.EditValue = parameters.Params.masa_startowa.ToString();
                     txtMasaStartowa.BackColor = Utilities.RedField;
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                     UpdateInProgress = false;
                 }
                 else

@@ -296,7 +296,7 @@ namespace MwManager.MwControls
 		/// </summary>
 		protected override bool SaveToRamOverride()
 		{
-			return y.SaveParams(parameters.Params);
+			return Communication.SaveParams(parameters.Params);
 		}
 		/// <summary>
 		/// Applies the medium font to the tab headers and to every editor and label placed directly
@@ -491,7 +491,7 @@ namespace MwManager.MwControls
 			// The order of the three reads matters: structure values are placed on the controls
 			// first, then the linearity data is fetched from the device, and only after that is
 			// the linearity data shown.
-			if (aa != ConnectionModes.OFFLINE)
+			if (ConnectionMode != ConnectionModes.OFFLINE)
 			{
 				ReadFromStructureOnControl(true, false);
 				ReadLinFromDevice();
@@ -499,7 +499,7 @@ namespace MwManager.MwControls
 				// A-OUT Lin
 				xtraLinAOut.PageVisible = false;
 				// wersja 4.00 nie obsługuje odczytu/wpisywania wspołczynnika korekcji pomiaru i masy początkowej
-				if (((z.fSoftVersion <= 4.0f && z.HardVer == 0)))
+				if (((Device.fSoftVersion <= 4.0f && Device.HardVer == 0)))
 				{
 					// Hides the factory calibration factor and the factory start mass on units
 					// running firmware 4.0 or older with HardVer 0, because those units do not
@@ -512,7 +512,7 @@ namespace MwManager.MwControls
 				// The analog-output linearity page is shown only for HardVer 1 with firmware 4.0
 				// or newer and fSerVer of at least 0.01. On every other online device the page
 				// stays hidden, as set just above.
-				if (z.fSoftVersion >= 4.0f && z.HardVer == 1 && z.fSerVer >= 0.01f)
+				if (Device.fSoftVersion >= 4.0f && Device.HardVer == 1 && Device.fSerVer >= 0.01f)
 				{
 					// wartości liniowości dla wyjścia analogowego
 					xtraLinAOut.PageVisible = true;
@@ -563,13 +563,13 @@ namespace MwManager.MwControls
 		public void LockFabric(Boolean Lock)
 		{
 			EnableLinearity(!(Lock));
-			if ((aa == ConnectionModes.ONLINE) && !Lock)
+			if ((ConnectionMode == ConnectionModes.ONLINE) && !Lock)
 			{
 				ReadLinFromDevice();
 				ReadLin(true, false);
 			}
 
-			if ((aa == ConnectionModes.OFFLINE))
+			if ((ConnectionMode == ConnectionModes.OFFLINE))
 				EnableWyznLinButtons(false);
 		}
 		/// <summary>

@@ -92,7 +92,7 @@ namespace MwManager.MwControls
 
     protected override bool SaveToRamOverride()
     {
-        return y.SaveParams(parameters.Params);
+        return Communication.SaveParams(parameters.Params);
     }
 
     public override bool SaveParamsToFile(MwManager.Utils.IniFile file)
@@ -128,10 +128,10 @@ namespace MwManager.MwControls
         }
         // Offline, only the editors change. Online, the values go into the structure and are
         // marked unsaved.
-        if (flag2 && this.aa != ConnectionModes.OFFLINE)
+        if (flag2 && this.ConnectionMode != ConnectionModes.OFFLINE)
         {
           this.ParamsToStructure();
-          this.z.IsParamsSaved = false;
+          this.Device.IsParamsSaved = false;
         }
       }
       catch
@@ -167,7 +167,7 @@ namespace MwManager.MwControls
       this.DoseStat.Tick += new EventHandler(this.DoseStat_Tick);
       // Offline there is no device to read or save to, so the fields stay at 0 and the buttons are
       // disabled.
-      if (this.aa != ConnectionModes.OFFLINE)
+      if (this.ConnectionMode != ConnectionModes.OFFLINE)
         this.ReadFromStructureOnControl(true, false);
       else
       {
@@ -186,7 +186,7 @@ namespace MwManager.MwControls
       // The single | makes all three ReadSingle calls run, so every editor is refreshed. The
       // leading flag is always false.
       if (flag | this.ReadSingle(MakeRed, this.parameters.Params.prog_lo, this.txtProglo) | this.ReadSingle(MakeRed, this.parameters.Params.prog_1, this.txtProg1) | this.ReadSingle(MakeRed, this.parameters.Params.prog_2, this.txtProg2))
-        this.z.IsParamsSaved = false;
+        this.Device.IsParamsSaved = false;
       this.UpdateInProgress = false;
     }
 
@@ -231,7 +231,7 @@ namespace MwManager.MwControls
 
     private void txt_Validated(object sender, EventArgs e)
     {
-      if (!(sender as TextEdit).IsModified || this.UpdateInProgress || this.aa == ConnectionModes.OFFLINE)
+      if (!(sender as TextEdit).IsModified || this.UpdateInProgress || this.ConnectionMode == ConnectionModes.OFFLINE)
         return;
       // UpdateInProgress is raised while the old value is restored, so the restore does not
       // re-enter this handler as a fresh edit.
@@ -244,7 +244,7 @@ namespace MwManager.MwControls
       else if (this.SaveToRam())
       {
         (sender as Control).BackColor = Utilities.RedField;
-        this.z.IsParamsSaved = false;
+        this.Device.IsParamsSaved = false;
       }
       else
       {
@@ -263,7 +263,7 @@ namespace MwManager.MwControls
       // the device.
       if (this.Visible)
       {
-        if (this.aa == ConnectionModes.OFFLINE)
+        if (this.ConnectionMode == ConnectionModes.OFFLINE)
           return;
         this.OutStateTimer.Start();
         this.DoseStat.Start();
@@ -292,7 +292,7 @@ namespace MwManager.MwControls
         bool flag5 = false;
         bool flag6 = false;
         string Value;
-        if (this.y.GetInputsOutputs(out Value))
+        if (this.Communication.GetInputsOutputs(out Value))
         {
           string[] strArray = Value.Split(new char[1] { '\t' });
           // A short reply leaves the lamps as they were. A failed read instead falls through with
@@ -430,7 +430,7 @@ namespace MwManager.MwControls
     private void DoseStat_Tick(object sender, EventArgs e)
     {
       string Value;
-      if (!this.y.GetDosingStatus(out Value))
+      if (!this.Communication.GetDosingStatus(out Value))
         return;
       string[] strArray = Value.Split(new char[1] { '\t' });
       // Replies with fewer than five fields, or a non-numeric status, are ignored and keep the

@@ -152,12 +152,12 @@ namespace MwManager.MwControls
                 if (paramsChanged)
                 {
                     //Synchronizacja sstruktury
-                    if (conMode != ConnectionModes.OFFLINE)
+                    if (ConnectionMode != ConnectionModes.OFFLINE)
                     {
                         // Marking the parameters as unsaved makes the loaded values count as
                         // pending changes for the module.
                         ParamsToStructure();
-                        data.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                     }
                 }
             }
@@ -208,12 +208,12 @@ namespace MwManager.MwControls
                 if (paramsChanged)
                 {
                     //Synchronizacja sstruktury
-                    if (conMode != ConnectionModes.OFFLINE)
+                    if (ConnectionMode != ConnectionModes.OFFLINE)
                     {
                         // LinToStructure parses the form fields, so the structure gets the values
                         // just loaded from the file.
                         LinToStructure();
-                        data.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                     }
                 }
             }
@@ -294,11 +294,11 @@ namespace MwManager.MwControls
             // lock it.
             if (Visible)
             {
-                if (data.PermLevel == UserPerm.ADVANCED)
+                if (Device.PermLevel == UserPerm.ADVANCED)
                 {
                     LockUnlockParams(true);
                 }
-                else if (data.PermLevel == UserPerm.GOD)
+                else if (Device.PermLevel == UserPerm.GOD)
                 {
                     LockUnlockParams(true);
                 }
@@ -395,7 +395,7 @@ namespace MwManager.MwControls
             invalidate |= ReadSingle(makeRed, parameters.Linearity.odchylka_5, txtOdchylka5);
             invalidate |= ReadSingle(makeRed, parameters.Linearity.odchylka_6, txtOdchylka6);
             if (invalidate)
-                data.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             UpdateInProgress = false;
         }
 
@@ -444,7 +444,7 @@ namespace MwManager.MwControls
             bool outOfBounds = false;
             // outOfBounds is only reported when the module accepted the save. A failed save shows
             // a different message.
-            ModuleSaveOK = mwModule.SaveLinearity(parameters.Linearity, out outOfBounds);
+            ModuleSaveOK = Communication.SaveLinearity(parameters.Linearity, out outOfBounds);
             if (ModuleSaveOK && outOfBounds)
             {
                 MessBoxDlg.Show(LangMng.GetValue("OutofRange"), LangMng.GetValue("Error"),
@@ -468,13 +468,13 @@ namespace MwManager.MwControls
         {
             // If the first read fails, the read is tried exactly once more, and the result of the
             // second attempt is returned.
-            if (mwModule.ReadLinearity(parameters.Linearity))
+            if (Communication.ReadLinearity(parameters.Linearity))
             {
                 return true;
             }
             else
             {
-                return mwModule.ReadLinearity(parameters.Linearity);
+                return Communication.ReadLinearity(parameters.Linearity);
             }
         }
 
@@ -551,7 +551,7 @@ namespace MwManager.MwControls
                 string error;
                 // If no immediate reading is available, the capture falls back to waiting for a
                 // stable mass through MassChanged.
-                if (!mwModule.GetMass(out data, out error, false))
+                if (!Communication.GetMass(out data, out error, false))
                 {
                     StartWatchingMass(prog, odchylka);
                 }
@@ -564,7 +564,7 @@ namespace MwManager.MwControls
                     if (operators.Length == 9)
                     {
                         int status = Convert.ToInt32(operators[6]);
-                        if (mwModule.CzyStabilne(status))
+                        if (Communication.CzyStabilne(status))
                         {
                             double netto = 0;
                             double odchyl = 0;
@@ -702,22 +702,22 @@ namespace MwManager.MwControls
             string outMass = string.Empty;
             // The calibration weight mass is read from the module first, so the prompt shows the
             // user the weight to place.
-            if (mwModule.OdczytajOdwaznikKalibracyjny(ref outMass))
+            if (Communication.OdczytajOdwaznikKalibracyjny(ref outMass))
             {
                 MwManager.GUI.PutMassFrm form = new MwManager.GUI.PutMassFrm() { Title = LangMng.GetValue("WyznWspCalib"), UpperText = LangMng.GetValue("PolozOdwaznik"), MiddleText = outMass };
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     string retVal = string.Empty;
-                    if (mwModule.WyznaczWspKal(ref retVal))
+                    if (Communication.WyznaczWspKal(ref retVal))
                     {
                         // The factor is computed by the module, so the parameters are read back to
                         // show the new value.
-                        mwModule.ReadParams(parameters.Params);
+                        Communication.ReadParams(parameters.Params);
                         UpdateInProgress = true;
                         txtWspKalibracji.EditValue = parameters.Params.wsp_kalibracji;
                         // The red background marks a value that changed and is not yet saved.
                         txtWspKalibracji.BackColor = Utilities.RedField;
-                        data.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                         UpdateInProgress = false;
                         MessBoxDlg.Show(retVal, LangMng.GetValue("OdpowiedzModulu"),
                                     MessageBoxButtons.OK);
@@ -745,18 +745,18 @@ namespace MwManager.MwControls
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
                 {
                     string retVal = string.Empty;
-                    if (mwModule.WyznaczMaseStartowa(ref retVal))
+                    if (Communication.WyznaczMaseStartowa(ref retVal))
                     {
                         MessBoxDlg.Show(retVal, LangMng.GetValue("OdpowiedzModulu"),
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                         // The module's reply is shown first, and then the parameters are read back
                         // so the field shows the new start mass.
-                        mwModule.ReadParams(parameters.Params);
+                        Communication.ReadParams(parameters.Params);
                         UpdateInProgress = true;
                         txtMasaStartowa.EditValue = parameters.Params.masa_startowa.ToString();
                         txtMasaStartowa.BackColor = Utilities.RedField;
-                        data.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                         UpdateInProgress = false;
                     }
                     else

@@ -29,7 +29,7 @@ namespace MwManager.MwControls
             string unit = string.Empty;
             // The calibration weight's unit is read first, because steps 1 and 3 show it next to
             // the load instruction. If it cannot be read, no step runs.
-            if (y.OdczytajOdwaznikKalibracyjny(ref unit))
+            if (Communication.OdczytajOdwaznikKalibracyjny(ref unit))
             {
                 int index = 0;
                 while (index < 4)
@@ -62,7 +62,7 @@ namespace MwManager.MwControls
                         break;
                     }
                     string answer = string.Empty;
-                    num = y.WyznaczWspTemperatury(ref answer, index);
+                    num = Communication.WyznaczWspTemperatury(ref answer, index);
                     if (num > 1)
                     {
                         answer = answer + ".\n" + LangMng.GetValue("RepeatPointProcess");
@@ -103,7 +103,7 @@ namespace MwManager.MwControls
                     MwManager.Forms.MessBoxDlg.Show(LangMng.GetValue("ProcesWyznaczaniaWspTemperaturyOK"), text2, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // The module works out the coefficients itself, so they are read back rather
                     // than computed here.
-                    this.y.ReadParams(this.parameters.Params);
+                    this.Communication.ReadParams(this.parameters.Params);
                     // Suppresses the edit handlers while the fields are filled, so these
                     // assignments are not sent back to the module as user edits.
                     this.UpdateInProgress = true;
@@ -113,7 +113,7 @@ namespace MwManager.MwControls
                     this.txtWspTempZera.BackColor = Utilities.RedField;
                     this.txtWspTempCzulosci.EditValue = this.parameters.Params.wsp_temp_czulosc.ToString("G0");
                     this.txtWspTempCzulosci.BackColor = Utilities.RedField;
-                    this.z.IsParamsSaved = false;
+                    this.Device.IsParamsSaved = false;
                     this.UpdateInProgress = false;
                 }
                 else if ((num < 0) || (num > 1))
@@ -135,18 +135,18 @@ namespace MwManager.MwControls
         {
             if (MwManager.Forms.MessBoxDlg.Show(LangMng.GetValue("Domyslne1") + "\n" + LangMng.GetValue("Domyslne"), LangMng.GetValue("Attention"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                if (this.y.DefaultParams())
+                if (this.Communication.DefaultParams())
                 {
                     MwManager.Forms.MessBoxDlg.Show(LangMng.GetValue("DefaultOk"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.y.ReadParams(this.parameters.Params);
+                    this.Communication.ReadParams(this.parameters.Params);
                     // Linearity is read from the device before ReadLin, which fills the controls
                     // from that data.
                     this.ReadLinFromDevice();
                     this.ReadLin(true, true);
                     this.ReadFromStructureOnControl(true, true);
-                    this.z.RefreshParams(ParamGroup.USER, true, true);
-                    this.z.RefreshParams(ParamGroup.COMMUNICATION, true, true);
-                    this.z.RefreshParams(ParamGroup.EMPTY, true, true);
+                    this.Device.RefreshParams(ParamGroup.USER, true, true);
+                    this.Device.RefreshParams(ParamGroup.COMMUNICATION, true, true);
+                    this.Device.RefreshParams(ParamGroup.EMPTY, true, true);
                 }
                 else
                 {
@@ -163,7 +163,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void sbKorekcjaLiniowosci_Click(object sender, EventArgs e)
         {
-            if (this.aa != ConnectionModes.OFFLINE)
+            if (this.ConnectionMode != ConnectionModes.OFFLINE)
             {
                 if (MwManager.Forms.MessBoxDlg.Show(LangMng.GetValue("LiniowoscWyzerowana"), LangMng.GetValue("Attention"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
@@ -180,7 +180,7 @@ namespace MwManager.MwControls
                         lin.prog_6 = float.Parse(this.txtProg6.Text);
                     }
                     bool flag = false;
-                    if (this.y.SaveLinearity(lin, out flag))
+                    if (this.Communication.SaveLinearity(lin, out flag))
                     {
                         this.ReadLinFromDevice();
                         this.ReadLin(true, true);
@@ -320,7 +320,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if (!this.UpdateInProgress && (this.aa != ConnectionModes.OFFLINE))
+            if (!this.UpdateInProgress && (this.ConnectionMode != ConnectionModes.OFFLINE))
             {
                 // Loads the current control values into the structure first, so only the field
                 // that changed differs from the other edits.
@@ -378,7 +378,7 @@ namespace MwManager.MwControls
                 if (this.SaveToRam())
                 {
                     ((Control) sender).BackColor = Utilities.RedField;
-                    this.z.IsParamsSaved = false;
+                    this.Device.IsParamsSaved = false;
                 }
                 else
                 {
@@ -409,7 +409,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void txt_Validated(object sender, EventArgs e)
         {
-            if (((TextEdit) sender).IsModified && !this.UpdateInProgress && (this.aa != ConnectionModes.OFFLINE))
+            if (((TextEdit) sender).IsModified && !this.UpdateInProgress && (this.ConnectionMode != ConnectionModes.OFFLINE))
             {
                 // The cast assumes EditValue holds a boxed float for this field.
                 if ((((TextEdit) sender).Name == "txtMasaOdwaznikaKalibracyjnego") && ((float) ((TextEdit) sender).EditValue > this.parameters.Params.zakres_wagi))
@@ -421,7 +421,7 @@ namespace MwManager.MwControls
                     if (this.SaveToRam())
                     {
                         ((TextEdit) sender).BackColor = Utilities.RedField;
-                        this.z.IsParamsSaved = false;
+                        this.Device.IsParamsSaved = false;
                     }
                     else
                     {
@@ -449,7 +449,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void txtLin_Validated(object sender, EventArgs e)
         {
-            if (((TextEdit) sender).IsModified && !this.UpdateInProgress && (this.aa != ConnectionModes.OFFLINE))
+            if (((TextEdit) sender).IsModified && !this.UpdateInProgress && (this.ConnectionMode != ConnectionModes.OFFLINE))
             {
                 if (this.LinToStructure())
                 {
@@ -462,7 +462,7 @@ namespace MwManager.MwControls
                     else if (this.SaveLin())
                     {
                         ((TextEdit) sender).BackColor = Utilities.RedField;
-                        this.z.IsParamsSaved = false;
+                        this.Device.IsParamsSaved = false;
                     }
                     else
                     {
@@ -495,11 +495,11 @@ namespace MwManager.MwControls
         {
             if (this.cbGetDzialki.Checked)
             {
-                this.z.AskForDzialki = true;
+                this.Device.AskForDzialki = true;
             }
             else
             {
-                this.z.AskForDzialki = false;
+                this.Device.AskForDzialki = false;
             }
         }
 
@@ -507,11 +507,11 @@ namespace MwManager.MwControls
         {
             if (this.cbGetDzialkiTemp.Checked)
             {
-                this.z.AskForDzialkiTemp = true;
+                this.Device.AskForDzialkiTemp = true;
             }
             else
             {
-                this.z.AskForDzialkiTemp = false;
+                this.Device.AskForDzialkiTemp = false;
             }
         }
 
@@ -521,7 +521,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void xtraTabPageFabric_VisibleChanged(object sender, EventArgs e)
         {
-            if (!(this.xtraTabPageFabric.Visible || (this.z == null)))
+            if (!(this.xtraTabPageFabric.Visible || (this.Device == null)))
             {
                 this.cbGetDzialki.Checked = false;
                 this.cbGetDzialkiTemp.Checked = false;
@@ -530,7 +530,7 @@ namespace MwManager.MwControls
 
         private void DerivedFactoryParams_VisibleChanged(object sender, EventArgs e)
         {
-            if (!(this.Visible || (this.z == null)))
+            if (!(this.Visible || (this.Device == null)))
             {
                 this.cbGetDzialki.Checked = false;
                 this.cbGetDzialkiTemp.Checked = false;
@@ -566,11 +566,11 @@ namespace MwManager.MwControls
                 DialogResult result = MwManager.Forms.MessBoxDlg.Show(message, LangMng.GetValue("ParabolaSetCoeff"), MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK)
                 {
-                    flag = this.y.WyznaczPunktParaboli(ref unit, n);
+                    flag = this.Communication.WyznaczPunktParaboli(ref unit, n);
                     if (flag)
                     {
                         MwManager.Forms.MessBoxDlg.Show(unit, LangMng.GetValue("OdpowiedzModulu"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        if (this.y.PobierzNastepnyPunktParaboli(out n, out masa))
+                        if (this.Communication.PobierzNastepnyPunktParaboli(out n, out masa))
                         {
                             // Only the continue path goes on with the procedure. Every other path
                             // through the loop body ends in the break below.
@@ -600,7 +600,7 @@ namespace MwManager.MwControls
             if ((n == 0xff) & flag)
             {
                 MwManager.Forms.MessBoxDlg.Show(LangMng.GetValue("ParabolaSetCoeffProcessOK"), LangMng.GetValue("ParabolaSetCoeff"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.y.ReadParams(this.parameters.Params);
+                this.Communication.ReadParams(this.parameters.Params);
                 this.UpdateInProgress = true;
                 this.txtWspA0Paraboli.EditValue = this.parameters.Params.wsp_a0_paraboli.ToString();
                 this.txtWspA0Paraboli.BackColor = Utilities.RedField;
@@ -608,7 +608,7 @@ namespace MwManager.MwControls
                 this.txtWspB0Paraboli.BackColor = Utilities.RedField;
                 this.txtZakresParaboli.EditValue = this.parameters.Params.zakres_paraboli.ToString();
                 this.txtZakresParaboli.BackColor = Utilities.RedField;
-                this.z.IsParamsSaved = false;
+                this.Device.IsParamsSaved = false;
                 this.UpdateInProgress = false;
             }
             else if (!flag)

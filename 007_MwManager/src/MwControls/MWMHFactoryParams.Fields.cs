@@ -43,11 +43,6 @@ namespace MwManager.MwControls
         private Control[] tab_controls_perm_enabled;
         private Label[] tab_label_perm;
 
-        // Other names under which the .2 part uses Device, Communication and ConnectionMode.
-        private IDevice data { get { return Device; } }
-        private BaseMwCommunication mwModule { get { return Communication; } }
-        private ConnectionModes conMode { get { return ConnectionMode; } }
-
         /// <summary>
         /// Keeps the caller's parameter object itself, so edits made here land in it. The editors
         /// must exist before Initialize fills them.

@@ -107,7 +107,7 @@ namespace MwManager.MwControls
 
             // Connected modes load the device values and the linearization, while offline gets the
             // first entry of each list and the zeros set above.
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
             {
                 // wczytujemy parametry z konfiguratora
                 ReadFromStructureOnControl(true, false);
@@ -131,7 +131,7 @@ namespace MwManager.MwControls
                 LoadOfflineDefault();
             }
 			
-            z.PermLevelChanged += new EventHandler(PermLevelChanged);
+            Device.PermLevelChanged += new EventHandler(PermLevelChanged);
             // Only tab pages 1, 2, 4, 5 and 6 are tied to permission level, while pages 0 and 3
             // stay outside this list.
             tab_pages_perm = new DevExpress.XtraTab.XtraTabPage[] { xtraTab.TabPages[1], xtraTab.TabPages[2], xtraTab.TabPages[4],xtraTab.TabPages[5], xtraTab.TabPages[6] };
@@ -176,12 +176,12 @@ namespace MwManager.MwControls
         public void LockFabric(bool Lock)
         {
             EnableLinearity(!Lock);
-            if (!Lock && aa == ConnectionModes.ONLINE)
+            if (!Lock && ConnectionMode == ConnectionModes.ONLINE)
             {
                 ReadLinFromDevice();
                 ReadLin(true, false);
             }
-            if (aa == ConnectionModes.OFFLINE)
+            if (ConnectionMode == ConnectionModes.OFFLINE)
             {
                 EnableWyznLinButtons(false);
             }
@@ -203,7 +203,7 @@ namespace MwManager.MwControls
         /// </summary>
         protected override bool SaveToRamOverride()
         {
-            return y.SaveParams(parameters.Params);
+            return Communication.SaveParams(parameters.Params);
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace MwManager.MwControls
             save |= ReadSingle(makeRed, (int)parameters.Params.dlugosc_sredniej_nachylenia, txtFiltrSygnaluDoObserwacji);
 
             if (save)
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
 
             UpdateInProgress = false;
         }

@@ -87,7 +87,7 @@ namespace MwManager.MwControls
         /// </summary>
         protected override bool SaveToRamOverride()
         {
-            return y.SaveParams(parameters.Params);
+            return Communication.SaveParams(parameters.Params);
         }
         public override bool SaveParamsToFile(IniFile file)
         {
@@ -132,10 +132,10 @@ namespace MwManager.MwControls
                 // When online, values read from the file go into the structure and are marked
                 // unsaved, but they are not sent to the device here. When offline, only the text
                 // fields change.
-                if (anyRead && aa != ConnectionModes.OFFLINE)
+                if (anyRead && ConnectionMode != ConnectionModes.OFFLINE)
                 {
                     ParamsToStructure();
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch
@@ -174,7 +174,7 @@ namespace MwManager.MwControls
             DoseStat.Interval = 300;
             DoseStat.Tick += DoseStat_Tick;
             //Connect
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
             {
                 // This fills the fields from the structure without marking differences red.
                 ReadFromStructureOnControl(true, false);
@@ -210,7 +210,7 @@ namespace MwManager.MwControls
                 changed |= ReadSingle(MakeRed, parameters.Params.prog_2, txtProg2);
             }
             // A field that differs from the structure value marks the parameters unsaved.
-            if (changed) z.IsParamsSaved = false;
+            if (changed) Device.IsParamsSaved = false;
             UpdateInProgress = false;
         }
         /// <summary>
@@ -268,7 +268,7 @@ namespace MwManager.MwControls
         {
             // This reacts only to user edits while online. Programmatic changes made under
             // UpdateInProgress are ignored.
-            if ((sender as TextEdit).IsModified && !UpdateInProgress && aa != ConnectionModes.OFFLINE)
+            if ((sender as TextEdit).IsModified && !UpdateInProgress && ConnectionMode != ConnectionModes.OFFLINE)
             {
                 if (!ParamsToStructure())
                 {
@@ -282,7 +282,7 @@ namespace MwManager.MwControls
                 if (SaveToRam())
                 {
                     (sender as TextEdit).BackColor = Utilities.RedField;
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else
                 {
@@ -301,7 +301,7 @@ namespace MwManager.MwControls
             // The timers poll only while visible and online. Hiding the control stops both.
             if (this.Visible)
             {
-                if (aa != ConnectionModes.OFFLINE)
+                if (ConnectionMode != ConnectionModes.OFFLINE)
                 {
                     OutStateTimer.Start();
                     DoseStat.Start();
@@ -328,7 +328,7 @@ namespace MwManager.MwControls
             bool Green = false; bool Yellow = false; bool Red = false;
             int OutputMaskInt;
             string outputStatus;
-            if (y.GetInputsOutputs(out outputStatus))
+            if (Communication.GetInputsOutputs(out outputStatus))
             {
                 string[] resultArray = outputStatus.Split(new char[] { '\t' });
                 // A reply with fewer than 8 tab-separated fields leaves the lamps as they were. A
@@ -479,7 +479,7 @@ namespace MwManager.MwControls
         private void DoseStat_Tick(object sender, EventArgs e)
         {
             string outputDose;
-            if (y.GetDosingStatus(out outputDose))
+            if (Communication.GetDosingStatus(out outputDose))
             {
                 int statusDose;
                 string[] resultArray = outputDose.Split(new char[] { '\t' });

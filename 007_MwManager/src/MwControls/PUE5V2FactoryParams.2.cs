@@ -32,7 +32,7 @@ namespace MwManager.MwControls
                 // Older files are handed to ReadParamsFromFileOld and its result is returned as
                 // is. The finally block still runs, but the ceLegalizowanaShow call below is
                 // skipped here because the old reader makes that call itself.
-                if (readedVersion >= _mw.FileVersion)
+                if (readedVersion >= Device.FileVersion)
                 {
                     // This is the running key number across all four channels. Each channel takes
                     // 24 keys: 23 single keys, then one key with suffixes a to d. Channel 0 uses
@@ -183,12 +183,12 @@ namespace MwManager.MwControls
                     if (edited && _mode != ConnectionModes.OFFLINE)
                     {
                         ReadFromStructureOnControl(true, true);
-                        _mw.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                     }
                     // Both groups are refreshed even when nothing was read, because the structure
                     // may have been filled above.
-                    _mw.RefreshParams(ParamGroup.MULTIADC, true, true);
-                    _mw.RefreshParams(ParamGroup.COMBO4IN1, true, true);
+                    Device.RefreshParams(ParamGroup.MULTIADC, true, true);
+                    Device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
                 }
                 else
                     return this.ReadParamsFromFileOld(file, groups, readedVersion);
@@ -301,10 +301,10 @@ namespace MwManager.MwControls
                 {
                     this.ParamsToStructure();
 
-                    _mw.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
-                _mw.RefreshParams(ParamGroup.MULTIADC, true, true);
-                _mw.RefreshParams(ParamGroup.COMBO4IN1, true, true);
+                Device.RefreshParams(ParamGroup.MULTIADC, true, true);
+                Device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
                 #endregion
             }
             catch

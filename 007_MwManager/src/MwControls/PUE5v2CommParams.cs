@@ -22,7 +22,6 @@ namespace MwManager.MwControls
         protected PUE5v2DeviceParameters parameters = null;
 
         private Boolean newState = false;
-        private IDevice paramsOutContainer { get { return Device; } }
         private BaseMwCommunication communication { get { return Communication; } }
 
         /// <summary>
@@ -183,7 +182,7 @@ namespace MwManager.MwControls
                 if (needUpdate && (mode != ConnectionModes.OFFLINE))
                 {
                     ParamsToStructure();
-                    paramsOutContainer.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch { ret = false; }
@@ -298,7 +297,7 @@ namespace MwManager.MwControls
 
             if (changed)
             {
-                paramsOutContainer.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             }
 
             // The warning boxes are hidden because the controls now mirror the structure read from
@@ -417,7 +416,7 @@ namespace MwManager.MwControls
                     if (SaveToRam())
                     {
                         (sender as TextEdit).BackColor = Utilities.RedField;
-                        paramsOutContainer.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                         ShowWarning(true);
                     }
                     else
@@ -487,7 +486,7 @@ namespace MwManager.MwControls
                 if (SaveToRam())
                 {
                     (sender as LookUpEdit).BackColor = Utilities.RedField;
-                    paramsOutContainer.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                     ShowWarning(true);
                 }
                 else

@@ -44,10 +44,10 @@ namespace MwManager.MwControls
 
             // Reads the calibration weight description. The text is shown in every prompt, and a
             // failure here skips the whole loop.
-            bool res1 = Dev.OdczytajOdwaznikKalibracyjny(ref message);
+            bool res1 = Communication.OdczytajOdwaznikKalibracyjny(ref message);
 
             // Cast through object so the multi-ADC mode flag of the concrete device can be read.
-            MwManager.Device.PUE5v2_Device d = (MwManager.Device.PUE5v2_Device)(object)this.DevForm;
+            MwManager.Device.PUE5v2_Device d = (MwManager.Device.PUE5v2_Device)(object)this.Device;
 
             if (res1)
             {
@@ -81,11 +81,11 @@ namespace MwManager.MwControls
                         {
                             // In multi-ADC mode the zero-based converter index is sent after a
                             // tab, so the device calibrates that converter only.
-                            res2 = Dev.WyznaczWspKal(ref tmpMessage, ref stop, "1" + "\t" + i);
+                            res2 = Communication.WyznaczWspKal(ref tmpMessage, ref stop, "1" + "\t" + i);
                         }
                         else
                         {
-                            res2 = Dev.WyznaczWspKal(ref tmpMessage, ref stop, "1");
+                            res2 = Communication.WyznaczWspKal(ref tmpMessage, ref stop, "1");
                         }
 
                         // Stop moves on to the next converter. Success and failure both leave the
@@ -100,7 +100,7 @@ namespace MwManager.MwControls
                         {
                             // Reloads the structure from the device so the factors shown are the
                             // ones the device computed.
-                            Dev.ReadParams(parameters.Params);
+                            Communication.ReadParams(parameters.Params);
                             // Set while fields are filled from code, so the change handlers skip
                             // these updates and do not write them back to RAM.
                             UpdateInProgress = true;
@@ -121,11 +121,11 @@ namespace MwManager.MwControls
 
                             // Other panels show the same channel data, so they are refreshed from
                             // the reloaded structure.
-                            DevForm.RefreshParams(ParamGroup.MULTIADC, true, true);
-                            DevForm.RefreshParams(ParamGroup.COMBO4IN1, true, true);
+                            Device.RefreshParams(ParamGroup.MULTIADC, true, true);
+                            Device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
 
                             // The values are in device RAM only, so the form is marked as unsaved.
-                            DevForm.IsParamsSaved = false;
+                            Device.IsParamsSaved = false;
                             UpdateInProgress = false;
 
                             MessBoxDlg.Show(tmpMessage, LangMng.GetValue("OdpowiedzModulu"), MessageBoxButtons.OK);
@@ -164,13 +164,13 @@ namespace MwManager.MwControls
                 string message = string.Empty;
 
                 // The reply text is shown to the user whatever it says.
-                bool res = Dev.WyznaczMaseStartowa(ref message);
+                bool res = Communication.WyznaczMaseStartowa(ref message);
 
                 if (res)
                 {
                     MessBoxDlg.Show(message, LangMng.GetValue("OdpowiedzModulu"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                    Dev.ReadParams(parameters.Params);
+                    Communication.ReadParams(parameters.Params);
                     UpdateInProgress = true;
 
                     //Zmienia kolory na czerwone dla multiadca
@@ -183,9 +183,9 @@ namespace MwManager.MwControls
                     txtMasaStartowa4.EditValue = parameters.Params.fabryczne[actChIdx].masa_start[3].ToString();
                     txtMasaStartowa4.BackColor = Utilities.RedField;
 
-                    DevForm.RefreshParams(ParamGroup.MULTIADC, true, true);
-                    DevForm.RefreshParams(ParamGroup.COMBO4IN1, true, true);
-                    DevForm.IsParamsSaved = false;
+                    Device.RefreshParams(ParamGroup.MULTIADC, true, true);
+                    Device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
+                    Device.IsParamsSaved = false;
                     UpdateInProgress = false;
                 }
                 else
@@ -206,7 +206,7 @@ namespace MwManager.MwControls
             {
                 string message = string.Empty;
 
-                bool res = Dev.WyznaczMaseStartowa(ref message);
+                bool res = Communication.WyznaczMaseStartowa(ref message);
 
                 if (res)
                 {
@@ -214,7 +214,7 @@ namespace MwManager.MwControls
                     // resource.
                     if (message == LangMng.GetValue("ProcesWyznaczaniaMasyStartowej"))
                     {
-                        Dev.ReadParams(parameters.Params);
+                        Communication.ReadParams(parameters.Params);
                         UpdateInProgress = true;
                         //Zmienia kolory na czerwone dla multiadca
                         txtMasaStartowa1.EditValue = parameters.Params.fabryczne[actChIdx].masa_start[0].ToString();
@@ -226,9 +226,9 @@ namespace MwManager.MwControls
                         txtMasaStartowa4.EditValue = parameters.Params.fabryczne[actChIdx].masa_start[3].ToString();
                         txtMasaStartowa4.BackColor = Utilities.RedField;
 
-                        DevForm.RefreshParams(ParamGroup.MULTIADC, true, true);
-                        DevForm.RefreshParams(ParamGroup.COMBO4IN1, true, true);
-                        DevForm.IsParamsSaved = false;
+                        Device.RefreshParams(ParamGroup.MULTIADC, true, true);
+                        Device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
+                        Device.IsParamsSaved = false;
                         UpdateInProgress = false;
                         return true;
                     }
@@ -262,22 +262,22 @@ namespace MwManager.MwControls
             if (MessBoxDlg.Show(LangMng.GetValue("Domyslne"), LangMng.GetValue("Attention"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 //Przywrocenie ustawien domyslnych
-                if (Dev.DefaultParams())
+                if (Communication.DefaultParams())
                 {
                     MessBoxDlg.Show(LangMng.GetValue("DefaultOk"), LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     // The order matters: the structure is read first, then the linearity tables,
                     // and only then are the controls filled from both.
-                    Dev.ReadParams(parameters.Params);
+                    Communication.ReadParams(parameters.Params);
                     ReadLinFromDevice();
                     ReadLin(true, true);
                     ReadFromStructureOnControl(true,true);
                     
-                    DevForm.RefreshParams(ParamGroup.USER, true, true);
-                    DevForm.RefreshParams(ParamGroup.COMMUNICATION, true, true);
-                    DevForm.RefreshParams(ParamGroup.EMPTY, true, true);
-                    DevForm.RefreshParams(ParamGroup.COMBO4IN1, true, true);
-                    DevForm.RefreshParams(ParamGroup.MULTIADC, true, true);
+                    Device.RefreshParams(ParamGroup.USER, true, true);
+                    Device.RefreshParams(ParamGroup.COMMUNICATION, true, true);
+                    Device.RefreshParams(ParamGroup.EMPTY, true, true);
+                    Device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
+                    Device.RefreshParams(ParamGroup.MULTIADC, true, true);
                 }
                 else
                 {
@@ -598,7 +598,7 @@ namespace MwManager.MwControls
                         changeCheckEditColor(cb, dirty);
                     }
                     checkAdcActive();
-                    DevForm.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else
                 {
@@ -782,7 +782,7 @@ namespace MwManager.MwControls
                     if (sender is DevExpress.XtraEditors.LookUpEdit)
                         (sender as DevExpress.XtraEditors.LookUpEdit).BackColor = Utilities.RedField;
 
-                    DevForm.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else
                 {

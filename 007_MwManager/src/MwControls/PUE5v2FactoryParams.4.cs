@@ -28,7 +28,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void recalcAdcCbDisabled()
         {
-            if (((PUE5v2_Device)z).MultiAdcMode)
+            if (((PUE5v2_Device)Device).MultiAdcMode)
             {
                 int chn = 0;
                 if ((parameters.Params.ChnParams[actChIdx].adc_used & (int)AdcChannels.ADC1) > 0)
@@ -152,7 +152,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void txt_Validated(object sender, EventArgs e)
         {
-            if (((sender as TextEdit).IsModified) && (!UpdateInProgress) && (aa != ConnectionModes.OFFLINE))
+            if (((sender as TextEdit).IsModified) && (!UpdateInProgress) && (ConnectionMode != ConnectionModes.OFFLINE))
             {
                 // If the entered text cannot be converted into the parameter structure, the field
                 // reverts to its previous value and nothing is sent.
@@ -171,9 +171,9 @@ namespace MwManager.MwControls
                     if (SaveToRam())
                     {
                         (sender as TextEdit).BackColor = Utilities.RedField;
-                        z.IsParamsSaved = false;
-                        z.RefreshParams(ParamGroup.MULTIADC, true, true);
-                        z.RefreshParams(ParamGroup.COMBO4IN1, true, true);
+                        Device.IsParamsSaved = false;
+                        Device.RefreshParams(ParamGroup.MULTIADC, true, true);
+                        Device.RefreshParams(ParamGroup.COMBO4IN1, true, true);
                     }
                     else
                     {
@@ -197,7 +197,7 @@ namespace MwManager.MwControls
         {
             if ((sender as TextEdit).IsModified)
             {
-                if ((!UpdateInProgress) && (aa != ConnectionModes.OFFLINE))
+                if ((!UpdateInProgress) && (ConnectionMode != ConnectionModes.OFFLINE))
                 {
                     if (!LinToStructure())
                     {
@@ -220,7 +220,7 @@ namespace MwManager.MwControls
                     {
                         // ustaw kolor tła
                         (sender as TextEdit).BackColor = Utilities.RedField;
-                        z.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                     }
                     else
                     {
@@ -250,9 +250,9 @@ namespace MwManager.MwControls
         private void cbGetDzialki_CheckedChanged(object sender, EventArgs e)
         {
             if (cbGetDzialki.Checked)
-                z.AskForDzialki = true;
+                Device.AskForDzialki = true;
             else
-                z.AskForDzialki = false;
+                Device.AskForDzialki = false;
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void xtraTabPageFabric_VisibleChanged(object sender, EventArgs e)
         {
-            if (!xtraTabPageFabric.Visible && z!=null)
+            if (!xtraTabPageFabric.Visible && Device!=null)
                 cbGetDzialki.Checked = false;
         }
 
@@ -271,7 +271,7 @@ namespace MwManager.MwControls
         /// </summary>
         private void DerivedFactoryParams_VisibleChanged(object sender, EventArgs e)
         {
-            if (!this.Visible && z!=null)
+            if (!this.Visible && Device!=null)
                 cbGetDzialki.Checked = false;
         }
         /// <summary>
@@ -282,7 +282,7 @@ namespace MwManager.MwControls
         private void btnBootloader_Click(object sender, EventArgs e)
         {
             string retStatus = string.Empty;
-            if (y.SetBootloaderMode(bootLoaderCode, ref retStatus))
+            if (Communication.SetBootloaderMode(bootLoaderCode, ref retStatus))
             {
                 int retStat;
                 if ((int.TryParse(retStatus, out retStat)) && (retStat == 0))
@@ -290,10 +290,10 @@ namespace MwManager.MwControls
                     // Communication is stopped before the dialog is shown, and the link is dropped
                     // after the user dismisses it, because the device is no longer in normal
                     // operating mode.
-                    z.CommunicationStop();
+                    Device.CommunicationStop();
                     MessBoxDlg.Show(LangMng.GetValue("bLoaderOK"),
                                       LangMng.GetValue("Message"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    z.DoDisconnect();
+                    Device.DoDisconnect();
                 }
                 else
                     MessBoxDlg.Show(LangMng.GetValue("bLoaderFail"),

@@ -67,10 +67,7 @@ namespace MwManager.MwControls
         public static event PaintEventHandler WyswietlDotykInterface;
 
         // Other names under which the parts use Device, Communication and ConnectionMode.
-        private IDevice _mw { get { return Device; } }
-        private IDevice DevForm { get { return Device; } }
         private IDevice device { get { return Device; } }
-        private BaseMwCommunication Dev { get { return Communication; } }
         private BaseMwCommunication protocol { get { return Communication; } }
         private ConnectionModes _mode { get { return ConnectionMode; } }
 
@@ -131,7 +128,7 @@ namespace MwManager.MwControls
                 foreach (Control c in page.Controls)
                     if (c is LookUpEdit)
                         (c as LookUpEdit).Properties.ForceInitialize();
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
                 ReadFromStructureOnControl(true, false);
             else
             {
@@ -210,7 +207,7 @@ namespace MwManager.MwControls
 
         protected override bool SaveToRamOverride()
         {
-            return y.SaveParams(parameters.Params);
+            return Communication.SaveParams(parameters.Params);
         }
 
         protected override void ClearRedFields()

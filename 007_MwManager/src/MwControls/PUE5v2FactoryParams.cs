@@ -21,7 +21,7 @@ namespace MwManager.MwControls
         /// <param name="makeRed">Zaznacz zmienione kontrolki.</param>
         protected override void ReadFromStructureOnControl(bool update, bool makeRed)
         {
-            PUE5v2_Device PUE5v2DeviceGlobal = (PUE5v2_Device)z;
+            PUE5v2_Device PUE5v2DeviceGlobal = (PUE5v2_Device)Device;
 
             // The converter assignment boxes and their labels are shown only in multi-converter
             // mode. Their values are still read and saved when they are hidden.
@@ -69,7 +69,7 @@ namespace MwManager.MwControls
             // copied into the factory structure, so both hold the same value. From 2.2 on only the
             // factory structure is the source. SoftVersion is parsed with the invariant culture,
             // so it must use a dot as the separator, and a text that is not numeric throws here.
-            if (Convert.ToDouble(z.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
+            if (Convert.ToDouble(Device.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
             {
                 changed |= ReadSingle(makeRed, parameters.Params.ChnParams[actChIdx].wsp_kalibracji, txtWspKalibracji);
                 parameters.Params.fabryczne[actChIdx].wsp_kal = parameters.Params.ChnParams[actChIdx].wsp_kalibracji;
@@ -89,7 +89,7 @@ namespace MwManager.MwControls
 
             // The same version split applies to the four start masses. Below 2.2 the channel
             // values are shown and then copied into the factory table.
-            if (Convert.ToDouble(z.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
+            if (Convert.ToDouble(Device.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
             {
                 changed |= ReadSingle(makeRed, parameters.Params.ChnParams[actChIdx].masa_startowa[0], txtMasaStartowa1);
                 changed |= ReadSingle(makeRed, parameters.Params.ChnParams[actChIdx].masa_startowa[1], txtMasaStartowa2);
@@ -142,7 +142,7 @@ namespace MwManager.MwControls
             recalcAdcCbDisabled();
 
             // Any value that differs from the control marks the device parameters as unsaved.
-            if (changed) z.IsParamsSaved = false;
+            if (changed) Device.IsParamsSaved = false;
 
             ceLegalizowanaShow(cmbLegalizowana);
             ReadLin(true, true);
@@ -179,7 +179,7 @@ namespace MwManager.MwControls
                 parameters.Params.gcor = Single.Parse(txtGcor.Text);
                 // Below 2.2 the channel copy of the calibration factor is also kept in step. The
                 // factory copy is always written regardless of version.
-                if (Convert.ToDouble(z.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
+                if (Convert.ToDouble(Device.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
                 {
                     parameters.Params.ChnParams[actChIdx].wsp_kalibracji = Single.Parse(txtWspKalibracji.Text);
                 }
@@ -194,7 +194,7 @@ namespace MwManager.MwControls
 
                 // The same rule applies to start masses: the channel copy is updated only below
                 // 2.2, while the factory copy below is always updated.
-                if (Convert.ToDouble(z.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
+                if (Convert.ToDouble(Device.SoftVersion, CultureInfo.InvariantCulture) < 2.2)
                 {
                     parameters.Params.ChnParams[actChIdx].masa_startowa[0] = Int32.Parse(txtMasaStartowa1.Text);
                     parameters.Params.ChnParams[actChIdx].masa_startowa[1] = Int32.Parse(txtMasaStartowa2.Text);
@@ -320,10 +320,10 @@ namespace MwManager.MwControls
             // is restored afterwards so the screen returns to the channel that was shown before.
             for (int i = 1; i < 5; ++i)
             {
-                y.SetChannel(i);
+                Communication.SetChannel(i);
                 ChangeChannel(i);
             }
-            y.SetChannel(selectedChannel);
+            Communication.SetChannel(selectedChannel);
             ChangeChannel(selectedChannel);
 
             // Each channel writes 12 keys to section LINEAR, six thresholds followed by six

@@ -96,7 +96,7 @@ namespace MwManager.MwControls
 		}
 		protected override bool SaveToRamOverride()
 		{
-			return this.y.SaveParams(this.parameters.Params);
+			return this.Communication.SaveParams(this.parameters.Params);
 		}
 		public override bool SaveParamsToFile(IniFile file)
 		{
@@ -194,9 +194,9 @@ namespace MwManager.MwControls
 						}
 					}
 					// In offline mode loading never marks the parameters unsaved.
-					if (flag && this.aa != ConnectionModes.OFFLINE)
+					if (flag && this.ConnectionMode != ConnectionModes.OFFLINE)
 					{
-						this.z.IsParamsSaved = false;
+						this.Device.IsParamsSaved = false;
 					}
 				}
 			}
@@ -238,7 +238,7 @@ namespace MwManager.MwControls
 			this.DoseStat.Tick += new EventHandler(this.DoseStat_Tick);
 			// Offline there is no device to read, so the editors keep their zeros and save and
 			// refresh are disabled.
-			if (this.aa != ConnectionModes.OFFLINE)
+			if (this.ConnectionMode != ConnectionModes.OFFLINE)
 			{
 				this.ReadFromStructureOnControl(true, false);
 			}
@@ -261,7 +261,7 @@ namespace MwManager.MwControls
 			// Non-short-circuit | makes every editor load even after one reports a change.
 			if (flag | this.ReadSingle(MakeRed, this.parameters.Params.ChnParams[this.actChIdx].strefa_zera, this.txtStrefaZera) | this.ReadSingle(MakeRed, this.parameters.Params.ChnParams[this.actChIdx].prog_lo, this.txtProglo) | this.ReadSingle(MakeRed, this.parameters.Params.ChnParams[this.actChIdx].prog_1, this.txtProg1) | this.ReadSingle(MakeRed, this.parameters.Params.ChnParams[this.actChIdx].prog_2, this.txtProg2))
 			{
-				this.z.IsParamsSaved = false;
+				this.Device.IsParamsSaved = false;
 			}
 			this.UpdateInProgress = false;
 		}
@@ -307,7 +307,7 @@ namespace MwManager.MwControls
 		/// </summary>
 		private void txt_Validated(object sender, EventArgs e)
 		{
-			if ((sender as TextEdit).IsModified && !this.UpdateInProgress && this.aa != ConnectionModes.OFFLINE)
+			if ((sender as TextEdit).IsModified && !this.UpdateInProgress && this.ConnectionMode != ConnectionModes.OFFLINE)
 			{
 				// Unparsable text puts the previous value back. UpdateInProgress keeps that revert
 				// from re-entering this handler.
@@ -322,7 +322,7 @@ namespace MwManager.MwControls
 				if (this.SaveToRam())
 				{
 					(sender as TextEdit).BackColor = Utilities.RedField;
-					this.z.IsParamsSaved = false;
+					this.Device.IsParamsSaved = false;
 					return;
 				}
 				this.UpdateInProgress = true;
@@ -338,7 +338,7 @@ namespace MwManager.MwControls
 			// Both timers run only while the panel is visible and online. Hiding stops them.
 			if (this.Visible)
 			{
-				if (this.aa != ConnectionModes.OFFLINE)
+				if (this.ConnectionMode != ConnectionModes.OFFLINE)
 				{
 					this.OutStateTimer.Start();
 					this.DoseStat.Start();
@@ -371,7 +371,7 @@ namespace MwManager.MwControls
 			bool flag10 = false;
 			bool flag11 = false;
 			string text;
-			if (this.y.GetInputsOutputs(out text))
+			if (this.Communication.GetInputsOutputs(out text))
 			{
 				string[] array = text.Split(new char[]
 				{
@@ -699,7 +699,7 @@ namespace MwManager.MwControls
 		private void DoseStat_Tick(object sender, EventArgs e)
 		{
 			string text;
-			if (this.y.GetDosingStatus(out text))
+			if (this.Communication.GetDosingStatus(out text))
 			{
 				string[] array = text.Split(new char[]
 				{

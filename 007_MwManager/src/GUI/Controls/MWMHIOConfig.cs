@@ -172,7 +172,7 @@ namespace MwManager.GUI.Controls
             return true;
         }
 
-        protected override bool SaveToRamOverride() { return y.SaveParams(parameters.Params); }
+        protected override bool SaveToRamOverride() { return Communication.SaveParams(parameters.Params); }
 
         /// <summary>
         /// odczyt z pliku INI
@@ -215,11 +215,11 @@ namespace MwManager.GUI.Controls
                 // The structure is updated here but not written to the device. The saved flag is
                 // cleared so the change shows as pending. When aa is OFFLINE, only the combos
                 // change.
-                if (somethingChanged && aa != ConnectionModes.OFFLINE)
+                if (somethingChanged && ConnectionMode != ConnectionModes.OFFLINE)
                 {
                     ParamsToStructure();
 
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch
@@ -302,7 +302,7 @@ namespace MwManager.GUI.Controls
 
             // Online, the combos are filled from the structure with writes suppressed. Offline,
             // saving and refreshing are disabled and every field starts at the first entry.
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
             {
                 // odczyt danych
                 ReadFromStructureOnControl(true, false);
@@ -378,7 +378,7 @@ namespace MwManager.GUI.Controls
             // flaga wystapienia zdarzenia
             if (inputsChanged || outputsChanged)
             {
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             }
 
             UpdateInProgress = false;
@@ -460,7 +460,7 @@ namespace MwManager.GUI.Controls
             // event.
             bool wejsciaChanged = false, wyjsciaChanged = false; // flagi
             
-            if (!UpdateInProgress && aa != ConnectionModes.OFFLINE)
+            if (!UpdateInProgress && ConnectionMode != ConnectionModes.OFFLINE)
             {
                 // This first copies all twelve combo positions into the structure so the write
                 // carries the whole panel. During Changing, ItemIndex still shows the old choice,
@@ -538,7 +538,7 @@ namespace MwManager.GUI.Controls
                 {
                     (sender as LookUpEdit).BackColor = Utilities.RedField;
 
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else // zapis do ram sie nie udal
                 {

@@ -62,7 +62,7 @@ namespace MwManager.GUI.Controls
             // ChangeLanguage fills the function lists and the captions.
             ChangeLanguage();
 
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
             {
                 ReadFromStructureOnControl(true, false);
             }
@@ -171,10 +171,10 @@ namespace MwManager.GUI.Controls
                 }
 
                 // As in MWMHIOConfig: the image is updated and marked unsaved, not sent here.
-                if (somethingChanged && aa != ConnectionModes.OFFLINE)
+                if (somethingChanged && ConnectionMode != ConnectionModes.OFFLINE)
                 {
                     ParamsToStructure();
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                     OnInputsChanged(EventArgs.Empty);
                 }
             }
@@ -190,7 +190,7 @@ namespace MwManager.GUI.Controls
             return isOk;
         }
 
-        protected override bool SaveToRamOverride() { return y.SaveParams(parameters.Params); }
+        protected override bool SaveToRamOverride() { return Communication.SaveParams(parameters.Params); }
 
         /// <summary>
         /// odczyt i wyswietlenie wartosci w kontrolkach
@@ -218,7 +218,7 @@ namespace MwManager.GUI.Controls
 
             if (inputsChanged || outputsChanged)
             {
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             }
 
             UpdateInProgress = false;
@@ -262,7 +262,7 @@ namespace MwManager.GUI.Controls
         /// </summary>
         private void EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if (UpdateInProgress || aa == ConnectionModes.OFFLINE)
+            if (UpdateInProgress || ConnectionMode == ConnectionModes.OFFLINE)
                 return;
 
             LookUpEdit cmb = sender as LookUpEdit;
@@ -289,7 +289,7 @@ namespace MwManager.GUI.Controls
             if (SaveToRam())
             {
                 cmb.BackColor = Utilities.RedField;
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
                 if (kind == "cmbFI" || kind == "cmbII")
                     OnInputsChanged(EventArgs.Empty);
             }

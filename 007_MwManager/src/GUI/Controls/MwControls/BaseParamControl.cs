@@ -31,10 +31,7 @@ namespace MwManager.GUI.Controls.MwControls
         protected bool UpdateInProgress = false;
         protected IDevice Device = null;
 
-        // Other names under which the panels use Device, Communication and ConnectionMode.
-        protected IDevice z { get { return Device; } }
-        protected BaseMwCommunication y { get { return Communication; } }
-        protected ConnectionModes aa { get { return ConnectionMode; } }
+        // Another name under which the panels use ConnectionMode.
         protected ConnectionModes mode { get { return ConnectionMode; } }
 
         private System.ComponentModel.IContainer components = null;

@@ -20,9 +20,6 @@ namespace MwManager.GUI.Controls.MwControls
         private DynamicMassDisplay dynamicMassDisplay;
         private bool communicationLost;
         protected MW01DeviceParameters parameters;
-        // Here the names are swapped: device is the communication object and communication the device.
-        private BaseMwCommunication device { get { return Communication; } }
-        private IDevice communication { get { return Device; } }
 
         public event EventHandler<NewCalibrationStatsEventArgs> NewCalibrationChartData;
 
@@ -164,7 +161,7 @@ namespace MwManager.GUI.Controls.MwControls
 
             if (result)
             {
-                communication.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             }
 
             // This is cleared even when update was false, which would end an update that an outer
@@ -211,7 +208,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         protected override bool SaveToRamOverride()
         {
-            return device.SaveDynamicParams(parameters.Dynamic);
+            return Communication.SaveDynamicParams(parameters.Dynamic);
        }
 
         /// <summary>
@@ -273,7 +270,7 @@ namespace MwManager.GUI.Controls.MwControls
                 if (changes && mode != ConnectionModes.OFFLINE)
                 {
                     ParamsToStructure();
-                    communication.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch
@@ -394,9 +391,9 @@ namespace MwManager.GUI.Controls.MwControls
         /// </summary>
         private void ShowCalibMass()
         {
-            communication.AskRegular = false;
+            Device.AskRegular = false;
 
-            if (device.StartDynamicWeighting())
+            if (Communication.StartDynamicWeighting())
             {
                 // The refresh interval is derived from the current filter type, filter parameter
                 // and sampling rate. The rate comes from the text of the list entry parsed as a
@@ -404,17 +401,17 @@ namespace MwManager.GUI.Controls.MwControls
                 int sleep = Utilities.GetSleepingTime(parameters.Dynamic.Filtr_typ, parameters.Dynamic.Filtr_parameter,
                                 double.Parse(ListCollection.lPredkoscPrzetwornikaMW01[parameters.Dynamic.Filtr_probkowanie]));
 
-                dynamicMassDisplay = new DynamicMassDisplay(device, ListCollection.lJednostkaKalibracyjna[parameters.Params.jednostka_kalibracyjna], sleep);
+                dynamicMassDisplay = new DynamicMassDisplay(Communication, ListCollection.lJednostkaKalibracyjna[parameters.Params.jednostka_kalibracyjna], sleep);
                 dynamicMassDisplay.ShowDialog();
             }
 
             // Stop is sent even when the start failed, unless the connection was lost.
             if (!communicationLost)
             {
-                device.StopDynamicWeighting();  
+                Communication.StopDynamicWeighting();  
             }
 
-            communication.AskRegular = true;
+            Device.AskRegular = true;
         }
 
         #region Event handler
@@ -437,7 +434,7 @@ namespace MwManager.GUI.Controls.MwControls
                 if(SaveToRam())
                 {
                     (sender as TextEdit).BackColor = Utilities.RedField;
-                    communication.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else
                 {
@@ -536,7 +533,7 @@ namespace MwManager.GUI.Controls.MwControls
                 if(SaveToRam())
                 {
                     (sender as LookUpEdit).BackColor = Utilities.RedField;
-                    communication.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else
                 {
@@ -553,11 +550,11 @@ namespace MwManager.GUI.Controls.MwControls
             if (MessBoxDlg.Show(LangMng.GetValue("Domyslne1")+"\n"+LangMng.GetValue("Domyslne"), LangMng.GetValue("Attention"),
                  MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {   
-                if (device.DefaultDynamicParams())
+                if (Communication.DefaultDynamicParams())
                 {
                     MessBoxDlg.Show(LangMng.GetValue("DefaultOk"), LangMng.GetValue("Message"),
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    device.ReadDynamicParams(parameters.Dynamic);
+                    Communication.ReadDynamicParams(parameters.Dynamic);
                     ReadFromStructureOnControl(true, true);
                 }
                 else
@@ -575,19 +572,19 @@ namespace MwManager.GUI.Controls.MwControls
         private void sbKalibracja_Click(object sender, EventArgs e)
         {
             //Czy jest możliwa kalibracja
-            if(device.IsDynamicCalibrationPossible())
+            if(Communication.IsDynamicCalibrationPossible())
             {
                 DynamicCalibStats stats = new DynamicCalibStats();
-                kalibracja = new CalibrationFrm(communication, device, parameters.Params, parameters.Dynamic, stats);
+                kalibracja = new CalibrationFrm(Device, Communication, parameters.Params, parameters.Dynamic, stats);
                 if (kalibracja.ShowDialog() == DialogResult.OK)
                 {
-                    device.ReadDynamicParams(parameters.Dynamic);
+                    Communication.ReadDynamicParams(parameters.Dynamic);
                     // UpdateInProgress suppresses the Validated writes while the calibrated values
                     // are placed into the editors.
                     UpdateInProgress = true;
                     if (uint.Parse(txtCzas_zloki.Text) != parameters.Dynamic.Czas_zwloki)
                     {
-                        communication.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                         txtCzas_zloki.EditValue = parameters.Dynamic.Czas_zwloki;
                         txtCzas_zloki.BackColor = Utilities.RedField;
                         // The first stats entry is updated with the values the device adopted, so
@@ -599,7 +596,7 @@ namespace MwManager.GUI.Controls.MwControls
                     }
                     if (uint.Parse(txtCzas_pomiaru.Text) != parameters.Dynamic.Czas_pomiaru)
                     {
-                        communication.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                         txtCzas_pomiaru.EditValue = parameters.Dynamic.Czas_pomiaru;
                         txtCzas_pomiaru.BackColor = Utilities.RedField;
                         if (stats[0] != null)
@@ -609,7 +606,7 @@ namespace MwManager.GUI.Controls.MwControls
                     }
                     if (int.Parse(txtKorekta_dynamiczna.Text) != parameters.Dynamic.Korekta_dynamiczna)
                     {
-                        communication.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                         txtKorekta_dynamiczna.EditValue = parameters.Dynamic.Korekta_dynamiczna;
                         txtKorekta_dynamiczna.BackColor = Utilities.RedField;
                     }
@@ -619,7 +616,7 @@ namespace MwManager.GUI.Controls.MwControls
                 }
                 // Polling is restored whatever the dialog result. The calibration form is handed
                 // the communication object and presumably suspends polling itself.
-                communication.AskRegular = true;
+                Device.AskRegular = true;
             }
         }
 

@@ -159,7 +159,7 @@ namespace MwManager.GUI.Controls.MwControls
 
             // Any field that differs from the device marks the parameters as not yet saved.
             if (ch)
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
 
             UpdateInProgress = false;
         }
@@ -209,7 +209,7 @@ namespace MwManager.GUI.Controls.MwControls
         /// <returns></returns>
         protected override bool SaveToRamOverride()
         {
-            return y.SaveParams(parameters.Params);
+            return Communication.SaveParams(parameters.Params);
         }
 
         /// <summary>
@@ -238,10 +238,10 @@ namespace MwManager.GUI.Controls.MwControls
                 }
                     
                 // wyślij do urządzenia
-                if (ReadFlag && aa == ConnectionModes.ONLINE)
+                if (ReadFlag && ConnectionMode == ConnectionModes.ONLINE)
                 {
                     ParamsToStructure();
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch
@@ -281,7 +281,7 @@ namespace MwManager.GUI.Controls.MwControls
             cmbFiltrParametr.Properties.ForceInitialize();
 
             // The filter type and parameter fields are hidden on firmware below version 26.
-            if (Utilities.StringToInt(z.SoftVersion) < 26)
+            if (Utilities.StringToInt(Device.SoftVersion) < 26)
             {
                 cmbFiltrTyp.Visible = false;
                 cmbFiltrParametr.Visible = false;
@@ -289,7 +289,7 @@ namespace MwManager.GUI.Controls.MwControls
                 lbFiltrParametr.Visible = false;
             }
 
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
             {
                 // Online, the controls are filled from the device structure without marking
                 // differences.
@@ -325,7 +325,7 @@ namespace MwManager.GUI.Controls.MwControls
         /// </summary>
         private void sbChangeUnit_Click(object sender, EventArgs e)
         {
-            y.ChangeUnit();
+            Communication.ChangeUnit();
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         private void LookUpEditValueChanging(object sender, ChangingEventArgs e)
         {
-            if (!UpdateInProgress && aa != ConnectionModes.OFFLINE)
+            if (!UpdateInProgress && ConnectionMode != ConnectionModes.OFFLINE)
             {
                 // The whole structure is refilled from the controls first, because during
                 // EditValueChanging the control still shows the old value; the switch below then
@@ -404,7 +404,7 @@ namespace MwManager.GUI.Controls.MwControls
                 }
 
                 (sender as LookUpEdit).BackColor = Utilities.RedField;
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             }
         }
 
@@ -414,7 +414,7 @@ namespace MwManager.GUI.Controls.MwControls
         /// </summary>
         private void CheckBoxFilterChanged(object sender, EventArgs e)
         {
-            if (!UpdateInProgress && aa != ConnectionModes.OFFLINE)
+            if (!UpdateInProgress && ConnectionMode != ConnectionModes.OFFLINE)
             {
                 Byte mask;
                 switch ((sender as CheckBox).Name)
@@ -447,7 +447,7 @@ namespace MwManager.GUI.Controls.MwControls
                 }
 
                 (sender as CheckBox).BackColor = Utilities.RedField;
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             }
         }
 
@@ -456,7 +456,7 @@ namespace MwManager.GUI.Controls.MwControls
         /// </summary>
         private void sbExtendDiv_Click(object sender, EventArgs e)
         {
-            y.ExtendDiv();
+            Communication.ExtendDiv();
         }
         #endregion GUI Events
         #region GUI components

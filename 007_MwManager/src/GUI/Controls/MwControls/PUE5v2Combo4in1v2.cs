@@ -142,7 +142,7 @@ namespace MwManager.GUI.Controls.MwControls
             // Any field that differs from the device structure marks the device parameters as
             // unsaved.
             if (paramsChanged)
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
 
             UpdateInProgress = false;
         }
@@ -208,7 +208,7 @@ namespace MwManager.GUI.Controls.MwControls
         /// <returns>true jeżeli sukces</returns>
         protected override bool SaveToRamOverride()
         {
-            return y.SaveParams(parameters.Params);
+            return Communication.SaveParams(parameters.Params);
         }
 
         public bool ReadParamsFromFile(IniFile file, SavingParamGroups groups, float readedVersion)
@@ -219,10 +219,10 @@ namespace MwManager.GUI.Controls.MwControls
 
             try
             {
-                if (changed && this.aa == ConnectionModes.ONLINE)
+                if (changed && this.ConnectionMode == ConnectionModes.ONLINE)
                 {
                     ParamsToStructure();
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch { bSuccessfull = false; }
@@ -242,7 +242,7 @@ namespace MwManager.GUI.Controls.MwControls
                 newKlocek.parameters = this.parameters;  
                 newKlocek.PlatformId = i + 1;
                 newKlocek.NrKolejny = i;
-                newKlocek.Weight = (PUE5v2_Device)this.z;
+                newKlocek.Weight = (PUE5v2_Device)this.Device;
 
                 klocki[i] = newKlocek;
                 newKlocek.Visible = false;
@@ -253,7 +253,7 @@ namespace MwManager.GUI.Controls.MwControls
             // Needs all four blocks created, because every element of klocki is dereferenced.
             setEvent();     
             // When offline there is no device structure to read, so refresh and save are disabled.
-            if (aa != ConnectionModes.OFFLINE)
+            if (ConnectionMode != ConnectionModes.OFFLINE)
                 ReadFromStructureOnControl(true, false);
             else
             {
@@ -281,7 +281,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         private void sbChangeUnit_Click(object sender, EventArgs e)
         {
-            y.ChangeUnit();
+            Communication.ChangeUnit();
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace MwManager.GUI.Controls.MwControls
         {
             if (!UpdateInProgress)
             {
-                if (aa != ConnectionModes.OFFLINE)
+                if (ConnectionMode != ConnectionModes.OFFLINE)
                 {
                     ParamsToStructure();
 
@@ -307,7 +307,7 @@ namespace MwManager.GUI.Controls.MwControls
                     else
                     {
                         (sender as LookUpEdit).BackColor = Utilities.RedField;
-                        z.IsParamsSaved = false;
+                        Device.IsParamsSaved = false;
                     }
                 }
 
@@ -474,7 +474,7 @@ namespace MwManager.GUI.Controls.MwControls
             {
                 if (!UpdateInProgress)
                 {
-                    if (aa != ConnectionModes.OFFLINE)
+                    if (ConnectionMode != ConnectionModes.OFFLINE)
                     {
                         // UpdateInProgress is raised while the old value is restored, so that
                         // restoring it does not trigger another save.
@@ -494,9 +494,9 @@ namespace MwManager.GUI.Controls.MwControls
                         if (SaveToRam())
                         {
                             (sender as TextEdit).BackColor = Utilities.RedField;
-                            z.IsParamsSaved = false;
-                            z.RefreshParams(MwManager.Utils.ParamGroup.FABRIC, true, true);
-                            z.RefreshParams(MwManager.Utils.ParamGroup.MULTIADC, true, true);
+                            Device.IsParamsSaved = false;
+                            Device.RefreshParams(MwManager.Utils.ParamGroup.FABRIC, true, true);
+                            Device.RefreshParams(MwManager.Utils.ParamGroup.MULTIADC, true, true);
                         }
                         else
                         {

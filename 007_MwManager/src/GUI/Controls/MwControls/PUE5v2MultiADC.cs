@@ -197,7 +197,7 @@ namespace MwManager.GUI.Controls.MwControls
 
             if (red)
             {
-                z.IsParamsSaved = false;
+                Device.IsParamsSaved = false;
             }
 
 
@@ -295,7 +295,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         protected override bool SaveToRamOverride()
         {
-            return y.SaveParams(parameters.Params);
+            return Communication.SaveParams(parameters.Params);
         }
 
         public bool ReadParamsFromFile(Utils.IniFile file, Utils.SavingParamGroups groups, float readedVersion)
@@ -310,10 +310,10 @@ namespace MwManager.GUI.Controls.MwControls
 
             try
             {
-                if (active && aa == Utils.ConnectionModes.ONLINE)
+                if (active && ConnectionMode == Utils.ConnectionModes.ONLINE)
                 {
                     ParamsToStructure();
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
             }
             catch
@@ -348,7 +348,7 @@ namespace MwManager.GUI.Controls.MwControls
                 this.paBack.Controls.Add(klocek);
             }
 
-            if (aa != Utils.ConnectionModes.OFFLINE)
+            if (ConnectionMode != Utils.ConnectionModes.OFFLINE)
             {
                 // Values are read only when a device is connected. Offline, refresh and save stay
                 // disabled.
@@ -378,7 +378,7 @@ namespace MwManager.GUI.Controls.MwControls
 
         private void sbChangeUnit_Click(object sender, EventArgs e)
         {
-            this.y.ChangeUnit();
+            this.Communication.ChangeUnit();
         }
 
         /// <summary>
@@ -387,13 +387,13 @@ namespace MwManager.GUI.Controls.MwControls
         /// </summary>
         private void LookUpEditValueChanging(object sender, ChangingEventArgs e)
         {
-            if (!UpdateInProgress && aa != Utils.ConnectionModes.OFFLINE)
+            if (!UpdateInProgress && ConnectionMode != Utils.ConnectionModes.OFFLINE)
             {
                 ParamsToStructure();
                 if (SaveToRam())
                 {
                     (sender as LookUpEdit).BackColor = Utils.Utilities.RedField;
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                 }
                 else
                 {
@@ -411,7 +411,7 @@ namespace MwManager.GUI.Controls.MwControls
         {
             if ((sender as TextEdit).IsModified &&
                !UpdateInProgress &&
-               aa != Utils.ConnectionModes.OFFLINE)
+               ConnectionMode != Utils.ConnectionModes.OFFLINE)
             {
                 if (!ParamsToStructure())
                 {
@@ -425,11 +425,11 @@ namespace MwManager.GUI.Controls.MwControls
                 if (SaveToRam())
                 {
                     (sender as TextEdit).BackColor = Utils.Utilities.RedField;
-                    z.IsParamsSaved = false;
+                    Device.IsParamsSaved = false;
                         // Other parameter groups are refreshed after a successful save, since they
                         // are kept in the same device structure.
-                        z.RefreshParams(Utils.ParamGroup.FABRIC, true, true);
-                        z.RefreshParams(Utils.ParamGroup.COMBO4IN1, true, true);
+                        Device.RefreshParams(Utils.ParamGroup.FABRIC, true, true);
+                        Device.RefreshParams(Utils.ParamGroup.COMBO4IN1, true, true);
                 }
                 else
                 {
