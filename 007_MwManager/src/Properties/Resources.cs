@@ -94,7 +94,7 @@ namespace MwManager.Properties
         internal static Bitmap X60_ICO_WARNING { get { return Blank(60, 60); } }
 
         /// <summary>
-        /// The application icon (input.cs.cs assigns it to Form.Icon).
+        /// The application icon (input.cs assigns it to Form.Icon).
         /// </summary>
         internal static Icon mm1 { get { return BlankIcon(32); } }
 
