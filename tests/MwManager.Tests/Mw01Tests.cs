@@ -180,6 +180,13 @@ public class Mw01Tests
             Click(page, "sbDomyslne");
             Assert.True(r.Boxed("DefaultOk") && r.Comm.ReadDynamicParams(dyn) && dyn.Czas_pomiaru == 200);
             Assert.Equal("200", F<TextEdit>(page, "txtCzas_pomiaru").Text);
+            Click(page, "sbSaveToFile");
+            var file = new IniFile(r.FilePath);
+            file.IniWriteValue("DYNAMIC", "013", "2");
+            file.IniWriteValue("DYNAMIC", "001", "3");
+            Click(page, "sbRead");
+            Assert.Equal(3, F<LookUpEdit>(page, "cmbFiltr_parameter").ItemIndex);
+            Assert.True(r.Comm.ReadDynamicParams(dyn) && dyn.Filtr_typ == 2 && dyn.Filtr_parameter == 3);
         }
     }
 

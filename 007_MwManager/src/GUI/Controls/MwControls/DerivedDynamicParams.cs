@@ -246,6 +246,8 @@ namespace MwManager.GUI.Controls.MwControls
             {
                 if ((groups & SavingParamGroups.DYNAMICZNE) == SavingParamGroups.DYNAMICZNE)
                 {
+                    // The type goes first: its change handler swaps the parameter list and resets the parameter.
+                    changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "013", cmbFiltr_typ);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "001", cmbFiltr_parameter);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "002", cmbFiltr_probkowanie);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "003", txtAUTOZERO_dyn_zakres);
@@ -258,7 +260,6 @@ namespace MwManager.GUI.Controls.MwControls
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "010", txtWspolczynnik_czasu_pomiaru);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "011", txtWymag_czesc_przebiegu);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "012", txtDop_zwiekszenie_odchylenia);
-                    changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "013", cmbFiltr_typ);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "014", cmbAUTOZERO_dyn_tryb);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "015", txtBezwladnosc_sensora_czas);
                     changes |= ReadSingleParamsFromFile(file, "DYNAMIC", "016", cmbTryb_oddania_masy);
